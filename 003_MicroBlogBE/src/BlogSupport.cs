@@ -1,0 +1,9 @@
+using Micro_BlogDTO;
+
+namespace Micro_BlogBE
+{
+    public class BlogSupport
+    {
+
+    }
+}
