@@ -490,9 +490,9 @@ namespace Micro_BlogApp
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             string currUser = MicroVar.CurrAccount;
-            // CloseType "0" cancels the close: the form is minimized and removed from the taskbar
+            // CloseType "1" cancels the close: the form is minimized and removed from the taskbar
             // but stays alive. Any other value lets the close proceed.
-            if (configDto.CloseType == "0")
+            if (configDto.CloseType == "1")
             {
                 this.WindowState = FormWindowState.Minimized;
                 this.ShowInTaskbar = false;
