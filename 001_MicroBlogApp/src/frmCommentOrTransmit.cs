@@ -10,7 +10,6 @@ using IC.Utility.Skins;
 using Micro_BlogBE;
 using Micro_BlogCommon;
 using Micro_BlogCommon.DataContractClass;
-using Micro_BlogCommon.Helper;
 using Micro_BlogDTO;
 using System.Threading;
 using System.Linq;
