@@ -294,6 +294,7 @@ namespace Micro_BlogApp
                 else
                 {
                     xtraScrollableControl1.BackgroundImage = null;
+                    this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                     for (int i = 0; i < cmInfo.currData.currInfo.Count; i++)
                     {
                         UserCtlBlog infoUserCtlComment = new UserCtlBlog();
@@ -316,6 +317,7 @@ namespace Micro_BlogApp
                         opeMoreCtl opeMore = new opeMoreCtl(AddUserMoreCtl);
                         this.Invoke(opeMore, ctlMore);
                     }
+                    });
 
                 }
 

@@ -43,7 +43,6 @@ namespace Micro_BlogApp
             }
         }
 
-        public delegate void MsgEventHandler(string msg, string strType);
         public event MsgEventHandler MsgEvent;
 
         /// <summary>
@@ -223,6 +222,7 @@ namespace Micro_BlogApp
 
                 xtraScrollableBlog.BackgroundImage = null;
 
+                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 for (int i = 0; i < rss.currData.currInfo.Count; i++)
                 {
                     UserCtlBlog ctlMsg = new UserCtlBlog();
@@ -243,6 +243,7 @@ namespace Micro_BlogApp
                     ctlMore.OnMoreEvent += new UserCtlMore.AddMore(ctlMore_OnMoreEvent);
                     this.Invoke(new opeMoreCtl(AddUserMoreCtl), ctlMore);
                 }
+                });
             }
             else if (rss.ret != 4)
             {
@@ -273,6 +274,7 @@ namespace Micro_BlogApp
 
                 xtraScrollableBlog.BackgroundImage = null;
 
+                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 for (int i = 0; i < rss.currData.currInfo.Count; i++)
                 {
                     UserCtlBlog ctlMsg = new UserCtlBlog();
@@ -290,6 +292,7 @@ namespace Micro_BlogApp
                     ctlMore.OnMoreEvent += new UserCtlMore.AddMore(ctlMore_OnMoreEvent);
                     this.Invoke(new opeMoreCtl(AddUserMoreCtl), ctlMore);
                 }
+                });
             }
             else if (rss.ret != 4)
             {
@@ -314,6 +317,7 @@ namespace Micro_BlogApp
             {
                 xtraScrollableBlog.BackgroundImage = null;
 
+                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 for (int i = 0; i < rss.currData.currInfo.Count; i++)
                 {
                     UserCtlBlog ctlMsg = new UserCtlBlog();
@@ -331,6 +335,7 @@ namespace Micro_BlogApp
                     ctlMore.OnMoreEvent += new UserCtlMore.AddMore(ctlMore_OnMoreEvent);
                     this.Invoke(new opeMoreCtl(AddUserMoreCtl), ctlMore);
                 }
+                });
             }
             else if (rss.ret != 4)
             {
@@ -507,7 +512,7 @@ namespace Micro_BlogApp
                     // in again.
                     if (!initFlag)
                     {
-                        initControl();
+                        this.Invoke(new MethodInvoker(initControl));
                         initFlag = true;
                     }
 

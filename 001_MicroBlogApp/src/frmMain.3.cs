@@ -178,6 +178,7 @@ namespace Micro_BlogApp
                 this.xtraScrollableBlog.BackgroundImage = null;
                 // An empty currInfo adds nothing. A missing currData throws and ends up in the
                 // generic failure message.
+                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 for (int i = 0; i < NewsInfo.currData.currInfo.Count; i++)
                 {
                     UserCtlBlog ctlBlog = new UserCtlBlog();
@@ -207,6 +208,7 @@ namespace Micro_BlogApp
                     opeMoreCtl delegateCtl2 = new opeMoreCtl(AddUserMoreCtl);
                     this.Invoke(delegateCtl2, ctlMore);
                 }
+                });
             }
             catch (Exception ex)
             {
@@ -249,15 +251,11 @@ namespace Micro_BlogApp
         //*添加左右二个组件,//定义一个异步操作
         ///*这2个委托主要是用于,操作controls集合，因为是从别的进程调用的，必须这么做*/
 
-        private delegate void operateCtl(UserCtlBlog user);
-
         private void AddNewUserCtl(UserCtlBlog user)
         {
             this.xtraScrollableBlog.Controls.Add(user);
             user.BringToFront();
         }
-
-        private delegate void opeMoreCtl(Micro_BlogCommon.UserCtlMore user);
 
         private void AddUserMoreCtl(Micro_BlogCommon.UserCtlMore user)
         {

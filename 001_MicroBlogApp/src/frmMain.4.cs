@@ -135,11 +135,6 @@ namespace Micro_BlogApp
             }
         }
 
-        //IC渠道
-        private void navBarItemIC_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
-        {
-            InitSearch("1");
-        }
         //方案检索
         private void navBarItemFA_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {

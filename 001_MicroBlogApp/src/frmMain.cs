@@ -13,11 +13,6 @@ namespace Micro_BlogApp
 {
     public partial class frmMain : BaseForm
     {
-        /// <summary>
-        /// 定义消息处理
-        /// </summary>
-        public delegate void MsgEventHandler(object sender, MessageEventArgs e);
-
         private bool isLogining = false;
 
         private ConfigDTO configDto = new ConfigDTO();
@@ -69,7 +64,6 @@ namespace Micro_BlogApp
         #endregion
 
         #region 控件
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl panelMainInfo;
         private DevExpress.XtraEditors.PanelControl panelControl6;
         private DevExpress.XtraEditors.PanelControl panelTop;
