@@ -30,8 +30,10 @@ namespace Micro_BlogCommon
             try
             {
                 using (WebClient client = new WebClient())
+                using (Image image = Image.FromStream(new MemoryStream(client.DownloadData(url))))
                 {
-                    return Image.FromStream(new MemoryStream(client.DownloadData(url)));
+                    // a copy, so the picture does not depend on its stream staying alive
+                    return new Bitmap(image);
                 }
             }
             catch
