@@ -516,6 +516,7 @@ namespace Micro_BlogApp
                         initFlag = true;
                     }
 
+                    this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                     lblUserName.Text = login.currData.nick;
                     picHead.Image = PublicClass.getImageByte(login.currData.face);
 
@@ -532,6 +533,7 @@ namespace Micro_BlogApp
                         picVImage.ToolTip = login.currData.v_headname;
 
                     }
+                    });
 
                     // If isRunFlag was cleared while the request was running, stop here: no event
                     // hookup and no panel switch.
@@ -542,6 +544,7 @@ namespace Micro_BlogApp
 
                     this.MsgEvent += new MsgEventHandler(frmMain_MsgEvent);
 
+                    this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                     this.panelTitle.SendToBack();
                     this.MaximumSize = new System.Drawing.Size(0, 0);
                     this.panelLogin.Visible = false;
@@ -553,6 +556,7 @@ namespace Micro_BlogApp
                     x = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Width - this.Width - 49;//窗体放在桌面右下角的横坐标
                     y = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Height - this.Height - 59;//窗体放在桌面右下角的纵坐标
                     this.SetDesktopLocation(x, y);//窗体的位置设定为桌面的右下角
+                    });
 
                     #region
                     try
@@ -632,6 +636,7 @@ namespace Micro_BlogApp
                     }
                     if (login.ret == 0)
                     {
+                        this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                         if (login.currData.new_atcount > 0)
                         {
                             lblAtNum.Text = "  " + login.currData.new_atcount.ToString();
@@ -669,6 +674,7 @@ namespace Micro_BlogApp
                         }
                         // The count labels changed text, so they are resized to fit.
                         SetLabel();
+                        });
 
                         // Each reminder is raised only when its option is "1" and its count is
                         // positive. The type code passed along is what remindFrm_OnShowEvent

@@ -78,14 +78,18 @@ namespace Tests
         }
 
         [Fact]
-        public void FansWindowListsTheFollowersWithoutMoreOnAShortPage()
+        public void FansWindowListsTheFollowersAndPagesOn()
         {
+            MicroVar.Userid = "1002";
             using (frmFans fans = new frmFans())
             {
                 fans.Show();
                 Control list = fans.Controls.Find("panelFans", true)[0];
-                string[] names = list.Controls.OfType<UserCtlFans>().Select(f => f.Controls.Find("lblName", true)[0].Text).OrderBy(n => n).ToArray();
-                Assert.Equal(new[] { "王经理", "赵采购" }.OrderBy(n => n), names);
+                Assert.Equal(10, list.Controls.OfType<UserCtlFans>().Count());
+                Click(list.Controls.OfType<UserCtlMore>().Single(), "lblMore");
+                string[] names = list.Controls.OfType<UserCtlFans>().Select(f => f.Controls.Find("lblName", true)[0].Text).ToArray();
+                Assert.Equal(11, names.Distinct().Count());
+                Assert.Contains("李工", names);
                 Assert.Empty(list.Controls.OfType<UserCtlMore>());
             }
         }

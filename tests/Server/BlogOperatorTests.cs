@@ -42,7 +42,7 @@ namespace Tests
         {
             var u = J(bo.GetUserInfo("1001", "1002")).Element("currData");
             Assert.Equal("王经理", (string)u.Element("nick"));
-            Assert.Equal("1", (string)u.Element("fans"));
+            Assert.Equal("11", (string)u.Element("fans"));
             Assert.NotEqual(0, Ret(bo.GetUserInfo("1001", "")));
         }
 
