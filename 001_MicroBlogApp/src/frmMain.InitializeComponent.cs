@@ -394,12 +394,11 @@ namespace Micro_BlogApp
             this.SizeChanged += new System.EventHandler(this.frmMain_SizeChanged);
             this.LocationChanged += new System.EventHandler(this.frmMain_LocationChanged);
             this.Resize += new System.EventHandler(this.frmMain_Resize);
-            foreach (PanelControl drag in new[] { this.panelTitle, this.panelTop })
-            {
-                drag.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
-                drag.MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
-                drag.MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
-            }
+            // a drag starts on a panel; frmMain_MouseDown captures the mouse, so the form moves and ends it
+            this.panelTitle.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
+            this.panelTop.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
+            this.MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
+            this.MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
             this.txtAccount.Enter += new System.EventHandler(this.txtAccount_Enter);
             this.txtAccount.Leave += new System.EventHandler(this.txtAccount_Leave);
             this.txtPwd.Enter += new System.EventHandler(this.txtPwd_Enter);
