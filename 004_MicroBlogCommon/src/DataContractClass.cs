@@ -56,17 +56,18 @@ namespace Micro_BlogCommon.DataContractClass
         [DataMember] public string blogs { get; set; }
     }
 
+    /// <summary>A page of a list: count is the whole list's length.</summary>
     [DataContract]
-    public class GetNewsInfo : GetResultInfo
+    public class ListData<T>
     {
-        [DataMember] public NewsData currData { get; set; }
+        [DataMember] public int count { get; set; }
+        [DataMember] public List<T> currInfo { get; set; }
     }
 
     [DataContract]
-    public class NewsData
+    public class GetNewsInfo : GetResultInfo
     {
-        [DataMember] public int count { get; set; }
-        [DataMember] public List<NewsInfo> currInfo { get; set; }
+        [DataMember] public ListData<NewsInfo> currData { get; set; }
     }
 
     [DataContract]
@@ -101,14 +102,7 @@ namespace Micro_BlogCommon.DataContractClass
     [DataContract]
     public class GetAtInfo : GetResultInfo
     {
-        [DataMember] public AtData currData { get; set; }
-    }
-
-    [DataContract]
-    public class AtData
-    {
-        [DataMember] public int count { get; set; }
-        [DataMember] public List<AtInfo> currInfo { get; set; }
+        [DataMember] public ListData<AtInfo> currData { get; set; }
     }
 
     [DataContract]
@@ -129,14 +123,7 @@ namespace Micro_BlogCommon.DataContractClass
     [DataContract]
     public class GetCommentInfo : GetResultInfo
     {
-        [DataMember] public CommentData currData { get; set; }
-    }
-
-    [DataContract]
-    public class CommentData
-    {
-        [DataMember] public int count { get; set; }
-        [DataMember] public List<CommentInfo> currInfo { get; set; }
+        [DataMember] public ListData<CommentInfo> currData { get; set; }
     }
 
     [DataContract]
@@ -165,14 +152,7 @@ namespace Micro_BlogCommon.DataContractClass
     [DataContract]
     public class GetMatchInfo : GetResultInfo
     {
-        [DataMember] public MatchData currData { get; set; }
-    }
-
-    [DataContract]
-    public class MatchData
-    {
-        [DataMember] public int count { get; set; }
-        [DataMember] public List<MatchInfo> currInfo { get; set; }
+        [DataMember] public ListData<MatchInfo> currData { get; set; }
     }
 
     [DataContract]
@@ -186,14 +166,7 @@ namespace Micro_BlogCommon.DataContractClass
     [DataContract]
     public class GetFansInfo : GetResultInfo
     {
-        [DataMember] public FansData currData { get; set; }
-    }
-
-    [DataContract]
-    public class FansData
-    {
-        [DataMember] public int count { get; set; }
-        [DataMember] public List<fanInfo> currInfo { get; set; }
+        [DataMember] public ListData<fanInfo> currData { get; set; }
     }
 
     [DataContract]
