@@ -28,8 +28,7 @@ namespace Tests
         {
             PublicClass.SerializeConfig(new ConfigDTO());
             // no account is marked as signed in by another copy of the program
-            object settings = typeof(frmMain).Assembly.GetType("Micro_BlogApp.Properties.Settings").GetProperty("Default", Any).GetValue(null);
-            settings.GetType().GetProperty("CurrLoginUsers").SetValue(settings, "");
+            CurrLoginUsers = "";
             main = Open();
         }
 
@@ -42,6 +41,15 @@ namespace Tests
             GC.Collect();
             GC.WaitForPendingFinalizers();
         }
+
+        /// <summary>The accounts that running copies of the program have signed in (the user setting).</summary>
+        static string CurrLoginUsers
+        {
+            get { return (string)Settings.GetType().GetProperty("CurrLoginUsers").GetValue(Settings); }
+            set { Settings.GetType().GetProperty("CurrLoginUsers").SetValue(Settings, value); }
+        }
+
+        static object Settings { get { return typeof(frmMain).Assembly.GetType("Micro_BlogApp.Properties.Settings").GetProperty("Default", Any).GetValue(null); } }
 
         static frmMain Open()
         {
@@ -205,13 +213,55 @@ namespace Tests
             Assert.Equal("请选择查询类型!", Ui.CaptureMessage(() => Click(main, "btnSearch_Click")));
             Choose(main, "navBarItemIC");
             Assert.Equal("请输入搜索关键字!", Ui.CaptureMessage(() => Click(main, "btnSearch_Click")));
-            // the browser launcher's stand-in (stubs/bin/xdg-open) logs the address it is asked to open
+            Get<TextEdit>(main, "txtSearch").Text = "LM358 运放";
+            Assert.Equal("http://www.partsmarket.example/SearchR.aspx?q=LM358%20%E8%BF%90%E6%94%BE", Opened(() => Click(main, "btnSearch_Click")));
+        }
+
+        /// <summary>The address that the action opens: the browser launcher's stand-in (stubs/bin/xdg-open) logs it.</summary>
+        static string Opened(Action act)
+        {
             string log = Environment.GetEnvironmentVariable("XDG_OPEN_LOG");
             File.Delete(log);
-            Get<TextEdit>(main, "txtSearch").Text = "LM358 运放";
-            Click(main, "btnSearch_Click");
+            act();
             Ui.Pump(() => File.Exists(log));
-            Assert.EndsWith("open http://www.partsmarket.example/SearchR.aspx?q=LM358%20%E8%BF%90%E6%94%BE", File.ReadAllText(log).Trim());
+            return File.ReadAllText(log).Trim().Replace("xdg-open stand-in: open ", "");
+        }
+
+        [Fact]
+        public void CancelledSignInStaysOnTheLoginPanel()
+        {
+            Get<TextEdit>(main, "txtAccount").Text = "li@partsmarket.example";
+            Get<TextEdit>(main, "txtPwd").Text = "li123456";
+            Get<SimpleButton>(main, "btnLogin").PerformClick();
+            Get<SimpleButton>(main, "btnCancel").PerformClick();
+            DateTime until = DateTime.Now.AddSeconds(2);
+            Ui.Pump(() => DateTime.Now > until);
+            Assert.True(Get<SimpleButton>(main, "btnLogin").Visible);
+            Assert.False(Get<PanelControl>(main, "panelMain").Visible);
+        }
+
+        [Fact]
+        public void ToolPicturesAndTrayMenuAct()
+        {
+            SignIn("li@partsmarket.example", "li123456");
+            Control tool = Get<UserCtlPic>(main, "userCtlPic1");
+            Assert.Equal("http://www.partsmarket.example/Tool/TimeApp.aspx", Opened(() => typeof(Control).GetMethod("OnClick", Any).Invoke(tool, new object[] { EventArgs.Empty })));
+            Assert.Equal("http://www.partsmarket.example/Home.aspx", Opened(() => Get<ToolStripMenuItem>(main, "进入电子圈ToolStripMenuItem").PerformClick()));
+            Get<ToolStripMenuItem>(main, "toolStripMenuItemChange").PerformClick();
+            Assert.True(Get<PanelControl>(main, "panelLogin").Visible);
+            Assert.DoesNotContain("li@partsmarket.example", CurrLoginUsers);
+        }
+
+        [Fact]
+        public void WindowDockedAtTheTopSlidesAwayAndBack()
+        {
+            main.Location = new System.Drawing.Point(100, -5);
+            Cursor.Position = new System.Drawing.Point(main.Right + 50, 700);
+            Click(main, "showOrHideTimer_Tick");
+            Assert.Equal(4 - main.Height, main.Top);
+            Cursor.Position = new System.Drawing.Point(200, 1);
+            Click(main, "showOrHideTimer_Tick");
+            Assert.Equal(0, main.Top);
         }
     }
 }
