@@ -8,7 +8,7 @@ python3 stubs/server/server.py "$port" & server=$!
 trap 'kill $server' EXIT
 for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
 export http_proxy=http://127.0.0.1:$port
-command -v xdg-open >/dev/null || export PATH="$PWD/stubs/bin:$PATH"
+command -v xdg-open >/dev/null || export PATH="$PWD/stubs/browser:$PATH"
 export LD_PRELOAD="$PWD/stubs/native/bin/libshellexec.so"
 cd 001_MicroBlogApp/bin/Debug
 if [ -n "${DISPLAY:-}" ]; then mono Micro_BlogApp.exe; else xvfb-run -a mono Micro_BlogApp.exe; fi

@@ -15,6 +15,6 @@ for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; s
 cp stubs/msiexec/bin/Debug/msiexec.exe /msiexec.exe
 # the runner is copied beside the tests, so that the program's folder (config/) is theirs
 cp -r "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/* tests/bin/Debug/
-export http_proxy=http://127.0.0.1:$port PATH="$PWD/stubs/bin:$PATH" XDG_OPEN_LOG="$PWD/tests/bin/opened.log"
+export http_proxy=http://127.0.0.1:$port PATH="$PWD/stubs/browser:$PATH" XDG_OPEN_LOG="$PWD/tests/bin/opened.log"
 xvfb-run -a env LD_PRELOAD="$PWD/stubs/native/bin/libshellexec.so" mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/Tests.dll -noshadow -xml tests/bin/results.xml
 python3 -c "import xml.etree.ElementTree as E; a=E.parse('tests/bin/results.xml').getroot().find('assembly'); print(a.get('passed'), 'passed,', a.get('failed'), 'failed')"

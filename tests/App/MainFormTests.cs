@@ -217,7 +217,7 @@ namespace Tests
             Assert.Equal("http://www.partsmarket.example/SearchR.aspx?q=LM358%20%E8%BF%90%E6%94%BE", Opened(() => Click(main, "btnSearch_Click")));
         }
 
-        /// <summary>The address that the action opens: the browser launcher's stand-in (stubs/bin/xdg-open) logs it.</summary>
+        /// <summary>The address that the action opens: the browser launcher's stand-in (stubs/browser/xdg-open) logs it.</summary>
         static string Opened(Action act)
         {
             string log = Environment.GetEnvironmentVariable("XDG_OPEN_LOG");
