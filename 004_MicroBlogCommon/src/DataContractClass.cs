@@ -64,6 +64,19 @@ namespace Micro_BlogCommon.DataContractClass
         [DataMember] public List<T> currInfo { get; set; }
     }
 
+    /// <summary>What a post, an @-mention and a comment all carry: the entry, its author and what it belongs to.</summary>
+    [DataContract]
+    public class ShareInfo
+    {
+        [DataMember] public string id { get; set; }
+        [DataMember] public string uid { get; set; }
+        [DataMember] public string nick { get; set; }
+        [DataMember] public string uface { get; set; }
+        [DataMember] public string text { get; set; }
+        [DataMember] public int share_type { get; set; }
+        [DataMember] public int share_id { get; set; }
+    }
+
     [DataContract]
     public class GetNewsInfo : GetResultInfo
     {
@@ -71,19 +84,12 @@ namespace Micro_BlogCommon.DataContractClass
     }
 
     [DataContract]
-    public class NewsInfo
+    public class NewsInfo : ShareInfo
     {
-        [DataMember] public string id { get; set; }
-        [DataMember] public string uid { get; set; }
-        [DataMember] public string nick { get; set; }
-        [DataMember] public string uface { get; set; }
-        [DataMember] public string text { get; set; }
         [DataMember] public string from { get; set; }
         [DataMember] public string publish_date { get; set; }
         [DataMember] public string small_pic { get; set; }
         [DataMember] public string big_pic { get; set; }
-        [DataMember] public int share_type { get; set; }
-        [DataMember] public int share_id { get; set; }
         [DataMember] public int forward_id { get; set; }
         [DataMember] public ForwardContent forward_content { get; set; }
     }
@@ -106,18 +112,11 @@ namespace Micro_BlogCommon.DataContractClass
     }
 
     [DataContract]
-    public class AtInfo
+    public class AtInfo : ShareInfo
     {
-        [DataMember] public string id { get; set; }
-        [DataMember] public string uid { get; set; }
-        [DataMember] public string nick { get; set; }
-        [DataMember] public string uface { get; set; }
-        [DataMember] public string text { get; set; }
         [DataMember] public string from { get; set; }
         [DataMember] public string small_pic { get; set; }
         [DataMember] public string big_pic { get; set; }
-        [DataMember] public int share_type { get; set; }
-        [DataMember] public int share_id { get; set; }
     }
 
     [DataContract]
@@ -127,16 +126,9 @@ namespace Micro_BlogCommon.DataContractClass
     }
 
     [DataContract]
-    public class CommentInfo
+    public class CommentInfo : ShareInfo
     {
-        [DataMember] public string id { get; set; }
-        [DataMember] public string uid { get; set; }
-        [DataMember] public string nick { get; set; }
-        [DataMember] public string uface { get; set; }
-        [DataMember] public string text { get; set; }
         [DataMember] public string publish_date { get; set; }
-        [DataMember] public int share_type { get; set; }
-        [DataMember] public int share_id { get; set; }
         [DataMember] public ReplyInfo reply_info { get; set; }
     }
 
