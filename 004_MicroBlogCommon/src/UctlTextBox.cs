@@ -37,7 +37,11 @@ namespace Micro_BlogCommon
         /// </summary>
         public void SetText(string text)
         {
-            Text = Regex.Replace(text, @"\[[^\[\]]+\]", m => Face.GetCachedFace(m.Value) == null ? m.Value : Mark(m.Value, Face.GetCachedFace(m.Value)));
+            Text = Regex.Replace(text, @"\[[^\[\]]+\]", m =>
+            {
+                Image image = Face.GetCachedFace(m.Value);
+                return image == null ? m.Value : Mark(m.Value, image);
+            });
         }
 
         public void InsertGIF(string code, Image image)
