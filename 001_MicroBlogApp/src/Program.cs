@@ -13,7 +13,8 @@ namespace Micro_BlogApp
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frmMain());
+            // disposed when the loop ends, as Windows does: Mono would leave the tray icon to its finalizer
+            using (frmMain main = new frmMain()) Application.Run(main);
         }
     }
 }

@@ -107,6 +107,8 @@ namespace Micro_BlogApp
             this.barbtnMutiKC = new BarButtonItem();
             this.popupMenu1 = new PopupMenu(this.components);
             this.notifyIcon1 = new NotifyIcon(this.components);
+            // Mono's NotifyIcon(IContainer) does not add itself as Windows does: without this the icon is not disposed with the form
+            this.components.Add(this.notifyIcon1);
             this.contextMenuStrip1 = new ContextMenuStrip(this.components);
             this.toolStripMenuItemOpen = new ToolStripMenuItem();
             this.toolStripMenuItemConfig = new ToolStripMenuItem();

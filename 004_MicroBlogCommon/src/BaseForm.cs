@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Micro_BlogCommon
@@ -7,9 +8,19 @@ namespace Micro_BlogCommon
     /// </summary>
     public class BaseForm : Form
     {
+        bool loaded;
+
         public BaseForm()
         {
             FormBorderStyle = FormBorderStyle.None;
+        }
+
+        // Mono raises Load again whenever the handle is re-created (ShowInTaskbar changes); Windows raises it once.
+        protected override void OnLoad(EventArgs e)
+        {
+            if (loaded) return;
+            loaded = true;
+            base.OnLoad(e);
         }
     }
 }

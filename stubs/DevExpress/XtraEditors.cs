@@ -1,4 +1,5 @@
 // Stands in for DevExpress.XtraEditors (DevExpress WinForms editors), built on System.Windows.Forms.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -79,6 +80,22 @@ namespace DevExpress.XtraEditors
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        // Mono: a panel hidden while its form's handle was re-created keeps a window made for the old one
+        // (X11 BadMatch, drawn blank); shown again under a new parent handle, it makes its own anew.
+        IntPtr parentHandle;
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Parent != null) parentHandle = Parent.Handle;
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && IsHandleCreated && Parent != null && Parent.Handle != parentHandle) RecreateHandle();
+            base.OnVisibleChanged(e);
+        }
 
         // ContentImage is drawn unscaled at ContentImageAlignment over the background.
         protected override void OnPaintBackground(PaintEventArgs e)

@@ -35,6 +35,9 @@ namespace Tests
         public void Dispose()
         {
             foreach (frmMain f in Application.OpenForms.OfType<frmMain>()) Set(f, "isRunFlag", false);
+            // the window manager's answers to the test's last moves reach the form before it is gone
+            DateTime settled = DateTime.Now.AddMilliseconds(300);
+            Ui.Pump(() => DateTime.Now > settled);
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             PublicClass.SerializeConfig(saved);
             // finalize the lists' fonts now, not while the next test draws (libgdiplus fonts are not thread-safe)
@@ -250,6 +253,27 @@ namespace Tests
             Get<ToolStripMenuItem>(main, "toolStripMenuItemChange").PerformClick();
             Assert.True(Get<PanelControl>(main, "panelLogin").Visible);
             Assert.DoesNotContain("li@partsmarket.example", CurrLoginUsers);
+        }
+
+        [Fact]
+        public void ClosedToTheTrayTheWindowComesBackSignedInThenSwitchesAccount()
+        {
+            SignIn("li@partsmarket.example", "li123456");
+            Get<ConfigDTO>(main, "configDto").CloseType = "1";
+            main.Close();
+            Ui.Pump(() => main.WindowState == FormWindowState.Minimized);
+            Get<ToolStripMenuItem>(main, "toolStripMenuItemOpen").PerformClick();
+            Ui.Pump(() => main.WindowState == FormWindowState.Normal);
+            Assert.True(Get<PanelControl>(main, "panelMain").Visible);
+            Assert.False(Get<PanelControl>(main, "panelLogin").Visible);
+            Get<ToolStripMenuItem>(main, "toolStripMenuItemChange").PerformClick();
+            PanelControl login = Get<PanelControl>(main, "panelLogin");
+            Assert.True(login.Visible);
+            // Mono's record of the panel's X window: it must lie in the form's window of now, not the one before the tray
+            Type hwnd = typeof(Control).Assembly.GetType("System.Windows.Forms.Hwnd");
+            object own = hwnd.GetMethod("ObjectFromHandle").Invoke(null, new object[] { login.Handle });
+            object parent = hwnd.GetProperty("Parent").GetValue(own);
+            Assert.Equal(main.Handle, (IntPtr)hwnd.GetProperty("Handle").GetValue(parent));
         }
 
         [Fact]
