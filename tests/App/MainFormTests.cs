@@ -120,6 +120,14 @@ namespace Tests
         }
 
         [Fact]
+        public void SignedInAccountIsSavedForASecondCopy()
+        {
+            SignIn("li@partsmarket.example", "li123456");
+            Settings.GetType().GetMethod("Reload").Invoke(Settings, null);
+            Assert.Equal("li@partsmarket.example", CurrLoginUsers);
+        }
+
+        [Fact]
         public void EmptyFieldsAndAWrongPasswordAreRefused()
         {
             Assert.Equal("登陆账号不能为空!", Ui.CaptureMessage(() => Get<SimpleButton>(main, "btnLogin").PerformClick()));
