@@ -19,8 +19,10 @@ namespace Micro_BlogBE
         public string WebUploadForLogin(string strEmail,string strPwd)
         {
             WebClient wc=new WebClient();
-            Byte[] b = new byte[1024 * 10];
-            Byte[] content = wc.UploadData("http://api.partsmarket.example/sw/user/lg.aspx?format=json&email="+HttpUtility.UrlEncode(strEmail)+"&pass="+HttpUtility.UrlEncode(strPwd), "post", b);
+            // The account and password go in the form body, not in the address.
+            wc.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
+            Byte[] b = System.Text.Encoding.UTF8.GetBytes("email=" + HttpUtility.UrlEncode(strEmail) + "&pass=" + HttpUtility.UrlEncode(strPwd));
+            Byte[] content = wc.UploadData("http://api.partsmarket.example/sw/user/lg.aspx?format=json", "post", b);
             return System.Text.Encoding.GetEncoding("utf-8").GetString(content);
         }
        /// <summary>
@@ -109,21 +111,25 @@ namespace Micro_BlogBE
             }
             string formdataTemplate = sb.ToString();
             byte[] formBytes = System.Text.Encoding.UTF8.GetBytes(formdataTemplate);
-            byte[] trailingLine = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\n");
+            // Each part already ends in a line break, so the closing delimiter follows directly.
+            byte[] trailingLine = System.Text.Encoding.ASCII.GetBytes("--" + boundary + "--\r\n");
 
             long length = formBytes.Length+trailingLine.Length;
             webrequest.ContentLength = length;
-            Stream requestStream = webrequest.GetRequestStream();
+            using (Stream requestStream = webrequest.GetRequestStream())
+            {
             requestStream.Write(formBytes, 0, formBytes.Length);
             requestStream.Write(trailingLine, 0, trailingLine.Length);
-            WebResponse resp = webrequest.GetResponse();
-            requestStream.Close();
+            }
+            using (WebResponse resp = webrequest.GetResponse())
+            {
             Stream s = resp.GetResponseStream();
             StreamReader sr = new StreamReader(s, System.Text.Encoding.UTF8);
             string all = sr.ReadToEnd();
             sr.Close();
             resp.Close();
             return all;
+            }
         }
         /// <summary>
         /// 转发微博
@@ -401,11 +407,13 @@ namespace Micro_BlogBE
             string formdataTemplate = sb.ToString();
             byte[] formBytes = System.Text.Encoding.UTF8.GetBytes(formdataTemplate);
             
-            byte[] trailingLine = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\n");
-            FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+            byte[] trailingLine = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary + "--\r\n");
+            using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+            {
             long length = formBytes.Length + fileStream.Length + trailingLine.Length;
             webrequest.ContentLength = length;
-            Stream requestStream = webrequest.GetRequestStream();
+            using (Stream requestStream = webrequest.GetRequestStream())
+            {
             requestStream.Write(formBytes, 0, formBytes.Length);
             byte[] buffer = new Byte[checked((uint)Math.Min(4096, (int)fileStream.Length))];
             int bytesRead = 0;
@@ -414,15 +422,17 @@ namespace Micro_BlogBE
                 requestStream.Write(buffer, 0, bytesRead);
             }
             requestStream.Write(trailingLine, 0, trailingLine.Length);
-            WebResponse resp = webrequest.GetResponse();
-            requestStream.Close();
-            fileStream.Close();
+            }
+            }
+            using (WebResponse resp = webrequest.GetResponse())
+            {
             Stream s = resp.GetResponseStream();
             StreamReader sr = new StreamReader(s, System.Text.Encoding.UTF8);
             string all = sr.ReadToEnd();
             sr.Close();
             resp.Close();
             return all;
+            }
         }
         #endregion
     }

@@ -2,8 +2,10 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Runtime.Serialization.Json;
 using System.Text;
+using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Linq;
 using Micro_BlogBE;
@@ -24,6 +26,40 @@ namespace Tests
         static XElement Find(string json, string text) => Items(json).FirstOrDefault(i => ((string)i.Element("text")).StartsWith(text));
         XElement Login(string name) => J(bo.WebUploadForLogin(name + "@partsmarket.example", name + "123456")).Element("currData");
 
+        /// <summary>The request line that the action sends, read by a proxy on this machine that answers an empty object.</summary>
+        static string RequestLine(Action act)
+        {
+            TcpListener proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            IWebProxy before = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)proxy.LocalEndpoint).Port);
+            Task<string> line = Task.Run(() =>
+            {
+                using (TcpClient client = proxy.AcceptTcpClient())
+                {
+                    StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+                    string first = reader.ReadLine(), header;
+                    int length = 0;
+                    while ((header = reader.ReadLine()) != "")
+                        if (header.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase)) length = int.Parse(header.Substring(15));
+                    reader.ReadBlock(new char[length], 0, length);
+                    byte[] answer = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: 2\r\n\r\n{}");
+                    client.GetStream().Write(answer, 0, answer.Length);
+                    return first;
+                }
+            });
+            try
+            {
+                act();
+                return line.Result;
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = before;
+                proxy.Stop();
+            }
+        }
+
         [Fact]
         public void SignInAnswersTheUserAndRefusesAWrongPassword()
         {
@@ -35,6 +71,10 @@ namespace Tests
             var bad = J(bo.WebUploadForLogin("li@partsmarket.example", "wrong"));
             Assert.Equal(1, (int)bad.Element("ret"));
             Assert.Equal("密码错误", (string)bad.Element("msg"));
+            // the password travels in the body, not in the address
+            string sent = RequestLine(() => bo.WebUploadForLogin("li@partsmarket.example", "li123456"));
+            Assert.StartsWith("POST http://api.partsmarket.example/sw/user/lg.aspx", sent);
+            Assert.DoesNotContain("li123456", sent);
         }
 
         [Fact]
