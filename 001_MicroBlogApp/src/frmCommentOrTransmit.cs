@@ -169,6 +169,7 @@ namespace Micro_BlogApp
 
             blogFlag = true;
 
+            foreach (UserCtlBlog ctl in panelBlog.Controls.OfType<UserCtlBlog>().ToArray()) ctl.Dispose();
             panelBlog.Controls.Clear();
             UserCtlBlog infoUser = new UserCtlBlog();
 
@@ -213,6 +214,7 @@ namespace Micro_BlogApp
 
             // Adding the scrollable control here takes it out of panelControl1 and makes it fill
             // the post area.
+            foreach (UserCtlBlog ctl in panelBlog.Controls.OfType<UserCtlBlog>().ToArray()) ctl.Dispose();
             panelBlog.Controls.Clear();
             xtraScrollableControl1.Dock = DockStyle.Fill;
             panelBlog.Controls.Add(xtraScrollableControl1);
@@ -220,6 +222,7 @@ namespace Micro_BlogApp
             // Page 1 starts a fresh list. Later pages append below what is already loaded.
             if (currPage == 1)
             {
+                foreach (Control ctl in xtraScrollableControl1.Controls.Cast<Control>().ToArray()) ctl.Dispose();
                 xtraScrollableControl1.Controls.Clear();
             }
 
@@ -235,6 +238,9 @@ namespace Micro_BlogApp
 
         private void InitCommentsForThd()
         {
+            // A failed request or an unreadable reply is reported, and the flag below is cleared.
+            try
+            {
             //评论框
             string str = string.Empty;
             string strType = string.Empty;
@@ -268,6 +274,7 @@ namespace Micro_BlogApp
                 cmInfo = (GetCommentInfo)row.ReadObject(mse);
             }
 
+            this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
             if (cmInfo.ret != 0)
             {
                 userCtlLblComments.Text = "全部评论(0)";
@@ -294,7 +301,6 @@ namespace Micro_BlogApp
                 else
                 {
                     xtraScrollableControl1.BackgroundImage = null;
-                    this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                     for (int i = 0; i < cmInfo.currData.currInfo.Count; i++)
                     {
                         UserCtlBlog infoUserCtlComment = new UserCtlBlog();
@@ -317,10 +323,15 @@ namespace Micro_BlogApp
                         opeMoreCtl opeMore = new opeMoreCtl(AddUserMoreCtl);
                         this.Invoke(opeMore, ctlMore);
                     }
-                    });
 
                 }
 
+            }
+            });
+            }
+            catch (Exception)
+            {
+                HRMessageBox.Show("载入信息失败，请重试!");
             }
             commentsFlag = false;
         }
@@ -430,7 +441,7 @@ namespace Micro_BlogApp
                 {
                     HRMessageBox.Show("评论成功!");
                     memoEdit1.Text = "";
-                    chkIsComment.Checked = false;
+                    chkSecret.Checked = false;
             
                 }
                 else
@@ -455,6 +466,7 @@ namespace Micro_BlogApp
 
         private void userCtlLblComments_Click(object sender, EventArgs e)
         {
+            foreach (Control ctl in xtraScrollableControl1.Controls.Cast<Control>().ToArray()) ctl.Dispose();
             xtraScrollableControl1.Controls.Clear();
             // Reopening the comments tab always restarts from the first page.
             currPage = 1;
@@ -474,6 +486,7 @@ namespace Micro_BlogApp
                     break;
                 case "全部评论":
                     // Refreshing comments discards loaded pages and reloads from page 1.
+                    foreach (Control ctl in xtraScrollableControl1.Controls.Cast<Control>().ToArray()) ctl.Dispose();
                     xtraScrollableControl1.Controls.Clear();
                     currPage = 1;
                     InitComments();

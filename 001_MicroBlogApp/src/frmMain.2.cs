@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Drawing;
 using System.Threading;
@@ -86,6 +87,7 @@ namespace Micro_BlogApp
             {
                 return;
             }
+            foreach (Control ctl in this.xtraScrollableBlog.Controls.Cast<Control>().ToArray()) ctl.Dispose();
             this.xtraScrollableBlog.Controls.Clear();
             // Centers the image horizontally over panelWaiting. For example, panel at X 0 with
             // width 400 and image width 32 gives X = 0 + (200 - 16) = 184.
@@ -100,17 +102,20 @@ namespace Micro_BlogApp
                 this.panelWaiting.Dock = DockStyle.Fill;
             }
             // These codes match the strings raised by process(): "1" @ mentions, "2" comments, "3"
-            // matches.
+            // matches. The busy flag is set here, on the UI thread, before the load starts.
             switch (type)
             {
                 case "1":
                     lblType.Text = "@我的";
+                    newAtFlag = true;
                     break;
                 case "2":
                     lblType.Text = "评论";
+                    newCommentFlag = true;
                     break;
                 case "3":
                     lblType.Text = "匹配";
+                    newPipeiFlag = true;
                     break;
             }
             userTabControl1_OnShowEvent(1);
@@ -153,8 +158,9 @@ namespace Micro_BlogApp
 
         
         /// <summary>
-        /// Runs on a worker thread. It sets the busy flag for its type before fetching, so clicks
-        /// on the UI thread are ignored until it ends.
+        /// Runs on a worker thread. The busy flag for its type is set before fetching (by
+        /// remindFrm_OnShowEvent already before the thread starts), so clicks on the UI thread are
+        /// ignored until it ends.
         /// </summary>
         private void InitInfo()
         {
@@ -166,17 +172,17 @@ namespace Micro_BlogApp
                         newAtFlag = true;
                         // Four spaces blank the unread count but keep the label's width, the same
                         // filler process() uses for zero.
-                        lblAtNum.Text = "    ";
+                        this.Invoke((MethodInvoker)delegate { lblAtNum.Text = "    "; });
                         InitAtInfo();
                         break;
                     case "2":
                         newCommentFlag = true;
-                        lblCommentNum.Text = "    ";
+                        this.Invoke((MethodInvoker)delegate { lblCommentNum.Text = "    "; });
                         InitCommentInfo();
                         break;
                     case "3":
                         newPipeiFlag = true;
-                        lblPipeiNum.Text = "    ";
+                        this.Invoke((MethodInvoker)delegate { lblPipeiNum.Text = "    "; });
                         InitMatchInfo();
                         break;
                 }
@@ -190,8 +196,10 @@ namespace Micro_BlogApp
 
             // Runs after success or failure, which lets remindFrm_OnShowEvent and btnNewBlog_Click
             // start another load.
+            this.Invoke((MethodInvoker)delegate { // on the UI thread
             panelWaiting.Visible = false;
             this.xtraScrollableBlog.Dock = DockStyle.Fill;
+            });
             newAtFlag = false;
             newCommentFlag = false;
             newPipeiFlag = false;
@@ -211,6 +219,7 @@ namespace Micro_BlogApp
                 rss = (GetAtInfo)ojs.ReadObject(mStream);
             }
 
+            this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
             if (rss.ret == 0)
             {
                 // An empty page returns without adding a "more" control or changing the
@@ -222,15 +231,13 @@ namespace Micro_BlogApp
 
                 xtraScrollableBlog.BackgroundImage = null;
 
-                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 for (int i = 0; i < rss.currData.currInfo.Count; i++)
                 {
                     UserCtlBlog ctlMsg = new UserCtlBlog();
                     ctlMsg.CurrWidth = xtraScrollableBlog.Width;
                     ctlMsg.NewAtInfo = rss.currData.currInfo[i];
                     ctlMsg.Dock = DockStyle.Top;
-                    // Controls are created on this worker thread but added to the panel through
-                    // Invoke on the UI thread.
+                    // Controls are created and added to the panel on the UI thread.
                     this.Invoke(new operateCtl(AddNewUserCtl), ctlMsg);
                 }
 
@@ -243,12 +250,12 @@ namespace Micro_BlogApp
                     ctlMore.OnMoreEvent += new UserCtlMore.AddMore(ctlMore_OnMoreEvent);
                     this.Invoke(new opeMoreCtl(AddUserMoreCtl), ctlMore);
                 }
-                });
             }
             else if (rss.ret != 4)
             {
                 HRMessageBox.Show(rss.msg);
             }
+            });
         }
 
         private void InitCommentInfo()
@@ -263,6 +270,7 @@ namespace Micro_BlogApp
             GetCommentInfo ret = (GetCommentInfo)ojs.ReadObject(mStream);
             rss = ret;
 
+            this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
             if (rss.ret == 0)
             {
                 // An empty page leaves the list unchanged, as in InitAtInfo.
@@ -274,7 +282,6 @@ namespace Micro_BlogApp
 
                 xtraScrollableBlog.BackgroundImage = null;
 
-                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 for (int i = 0; i < rss.currData.currInfo.Count; i++)
                 {
                     UserCtlBlog ctlMsg = new UserCtlBlog();
@@ -292,12 +299,12 @@ namespace Micro_BlogApp
                     ctlMore.OnMoreEvent += new UserCtlMore.AddMore(ctlMore_OnMoreEvent);
                     this.Invoke(new opeMoreCtl(AddUserMoreCtl), ctlMore);
                 }
-                });
             }
             else if (rss.ret != 4)
             {
                 HRMessageBox.Show(rss.msg);
             }
+            });
         }
 
         private void InitMatchInfo()
@@ -313,11 +320,11 @@ namespace Micro_BlogApp
             rss = ret;
             // Unlike the @ and comment lists, there is no count check here. An empty page just
             // adds nothing.
+            this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
             if (rss.ret == 0)
             {
                 xtraScrollableBlog.BackgroundImage = null;
 
-                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 for (int i = 0; i < rss.currData.currInfo.Count; i++)
                 {
                     UserCtlBlog ctlMsg = new UserCtlBlog();
@@ -335,7 +342,6 @@ namespace Micro_BlogApp
                     ctlMore.OnMoreEvent += new UserCtlMore.AddMore(ctlMore_OnMoreEvent);
                     this.Invoke(new opeMoreCtl(AddUserMoreCtl), ctlMore);
                 }
-                });
             }
             else if (rss.ret != 4)
             {
@@ -348,6 +354,7 @@ namespace Micro_BlogApp
                 xtraScrollableBlog.BackgroundImage = Resources.匹配背景图片;
                 xtraScrollableBlog.BackgroundImageLayout = ImageLayout.Center;
             }
+            });
         }
 
         /// <summary>
@@ -423,6 +430,7 @@ namespace Micro_BlogApp
             Graphics graphics = Graphics.FromHwnd(myLabel1.Handle);
 
             SizeF sizef = graphics.MeasureString(myLabel1.Text, myLabel1.Font);
+            graphics.Dispose();
             Size size = new Size(Convert.ToInt32(sizef.Width), Convert.ToInt32(sizef.Height));
             // Height follows the icon, not the text. For example, a 16x16 icon and text measuring
             // 30.4 wide gives a 46x16 label, since Convert.ToInt32 rounds 30.4 to 30.
@@ -451,9 +459,9 @@ namespace Micro_BlogApp
             }
 
             string strUsers = Settings.Default.CurrLoginUsers;
-            // CurrLoginUsers is one string with accounts appended without a separator, so this is
-            // a substring test.
-            if (strUsers.Contains(strAccout))
+            // CurrLoginUsers is one string with each account appended in brackets, so this finds
+            // the whole account only.
+            if (strUsers.Contains("[" + strAccout + "]"))
             {
                 System.Diagnostics.Process[] myprocesses =
                     System.Diagnostics.Process.GetProcessesByName(System.Diagnostics.Process.GetCurrentProcess().ProcessName);
@@ -504,7 +512,7 @@ namespace Micro_BlogApp
                     // on every poll.
                     MicroVar.CurrAccount = txtAccount.Text.Trim();
 
-                    MicroVar.CurrPwd = txtPwd.Text.Trim();
+                    MicroVar.CurrPwd = txtPwd.Text;
                     MicroVar.Province = login.currData.province;
                     MicroVar.City = login.currData.city;
 
@@ -565,7 +573,7 @@ namespace Micro_BlogApp
 
                         // Records the account so a second copy of the program can refuse the same
                         // login.
-                        Settings.Default.CurrLoginUsers += MicroVar.CurrAccount;
+                        Settings.Default.CurrLoginUsers += "[" + MicroVar.CurrAccount + "]";
                         Settings.Default.Save();
 
                         try
@@ -573,7 +581,9 @@ namespace Micro_BlogApp
                             configDto.IsRememberPwd = chkRemeberPwd.Checked ? "1" : "0";
                             configDto.IsAutoLogin = chkAutoLogin.Checked ? "1" : "0";
                             configDto.Account = txtAccount.Text.Trim();
-                            configDto.Password = txtPwd.Text.Trim();
+                            // The password is kept only when it is to be remembered, or for the
+                            // auto-login that signs in with it at the next start.
+                            configDto.Password = chkRemeberPwd.Checked || chkAutoLogin.Checked ? txtPwd.Text : "";
                             configDto.UserHeader = picHead.Image;
                             PublicClass.SerializeConfig(configDto);
                         }
@@ -602,13 +612,13 @@ namespace Micro_BlogApp
                 else
                 {
                     HRMessageBox.Show(login.msg);
-                    setCtlState(true);
+                    this.Invoke(new SetCtlState(setCtlState), true);
                 }
             }
             catch (Exception)
             {
                 HRMessageBox.Show("登录失败，请检查网络设置!");
-                setCtlState(true);
+                this.Invoke(new SetCtlState(setCtlState), true);
             }
         }
 
@@ -847,8 +857,10 @@ namespace Micro_BlogApp
                 this.panelWaiting.Dock = DockStyle.Fill;
                 if (Currpage == 1)
                 {
+                    foreach (Control ctl in this.xtraScrollableBlog.Controls.Cast<Control>().ToArray()) ctl.Dispose();
                     this.xtraScrollableBlog.Controls.Clear();
                 }
+                newBlogFlag = true;
                 Thread th = new Thread(InitBlogInfo);
                 th.IsBackground = true;
                 th.Start();

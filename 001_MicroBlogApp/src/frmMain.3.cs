@@ -9,6 +9,7 @@ using DevExpress.XtraNavBar;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 
 namespace Micro_BlogApp
 {
@@ -43,9 +44,12 @@ namespace Micro_BlogApp
                     this.panelWaiting.Visible = true;
                     this.panelWaiting.BringToFront();
                     this.panelWaiting.Dock = DockStyle.Fill;
+                    foreach (Control ctl in this.xtraScrollableBlog.Controls.Cast<Control>().ToArray()) ctl.Dispose();
                     this.xtraScrollableBlog.Controls.Clear();
                 }
 
+                // The busy flag is set here, on the UI thread, before the thread starts.
+                newBlogFlag = true;
                 // As a background thread, it does not keep the process alive when the app exits.
                 Thread mythd = new Thread(new ThreadStart(InitBlogInfo));
                 mythd.IsBackground = true;
@@ -74,7 +78,9 @@ namespace Micro_BlogApp
                 this.panelWaiting.Visible = true;
                 this.panelWaiting.BringToFront();
                 this.panelWaiting.Dock = DockStyle.Fill;
+                foreach (Control ctl in this.xtraScrollableBlog.Controls.Cast<Control>().ToArray()) ctl.Dispose();
                 this.xtraScrollableBlog.Controls.Clear();
+                newBusinessFlag = true;
                 Thread mythd = new Thread(new ThreadStart(InitBusinessInfo));
                 mythd.IsBackground = true;
                 mythd.Start();
@@ -101,8 +107,10 @@ namespace Micro_BlogApp
                     this.panelWaiting.Visible = true;
                     this.panelWaiting.BringToFront();
                     this.panelWaiting.Dock = DockStyle.Fill;
+                    foreach (Control ctl in this.xtraScrollableBlog.Controls.Cast<Control>().ToArray()) ctl.Dispose();
                     this.xtraScrollableBlog.Controls.Clear();
                 }
+                newBusinessFlag = true;
                 Thread mythd = new Thread(new ThreadStart(InitBusinessInfo));
                 mythd.IsBackground = true;
                 mythd.Start();
@@ -114,20 +122,25 @@ namespace Micro_BlogApp
         #region 初始化信息
         private void InitBlogInfo()
         {
-            // The flag stays set for the whole fetch so that the busy checks block other loads.
-            // GetNewBlogsOrBusiness catches its own exceptions, so the reset below is reached.
+            // The flag stays set for the whole fetch so that the busy checks block other loads; the
+            // starters set it already, on the UI thread. GetNewBlogsOrBusiness catches its own
+            // exceptions, so the reset below is reached.
             newBlogFlag = true;
             GetNewBlogsOrBusiness("1", Currpage.ToString());
+            this.Invoke((MethodInvoker)delegate { // on the UI thread
             panelWaiting.Visible = false;
             xtraScrollableBlog.Dock = DockStyle.Fill;
+            });
             newBlogFlag = false;
         }
         private void InitBusinessInfo()
         {
             newBusinessFlag = true;
             GetNewBlogsOrBusiness("2", Currpage.ToString());
+            this.Invoke((MethodInvoker)delegate { // on the UI thread
             panelWaiting.Visible = false;
             xtraScrollableBlog.Dock = DockStyle.Fill;
+            });
             newBusinessFlag = false;
         }
         private void GetNewBlogsOrBusiness(string type, string page)
@@ -158,9 +171,11 @@ namespace Micro_BlogApp
                 {
                     return;
                 }
+                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 // The first page replaces whatever the previous view left in the list.
                 if (page == "1")
                 {
+                    foreach (Control ctl in this.xtraScrollableBlog.Controls.Cast<Control>().ToArray()) ctl.Dispose();
                     this.xtraScrollableBlog.Controls.Clear();
                 }
                 // Any nonzero ret stops the load without adding entries. Only ret 4 skips the
@@ -178,7 +193,6 @@ namespace Micro_BlogApp
                 this.xtraScrollableBlog.BackgroundImage = null;
                 // An empty currInfo adds nothing. A missing currData throws and ends up in the
                 // generic failure message.
-                this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                 for (int i = 0; i < NewsInfo.currData.currInfo.Count; i++)
                 {
                     UserCtlBlog ctlBlog = new UserCtlBlog();
@@ -266,8 +280,9 @@ namespace Micro_BlogApp
         #region 其他事件
         private void picRefresh_Click(object sender, EventArgs e)
         {
-            // Feed views reload through their InitNew methods with the current Currpage. The @,
-            // comment and match views go through remindFrm_OnShowEvent instead.
+            // Every view reloads from the first page. Feed views go through their InitNew methods,
+            // the @, comment and match views through remindFrm_OnShowEvent.
+            Currpage = 1;
             switch (this.lblType.Text) //用来判断，状态
             {
                 case "新鲜事":
@@ -373,6 +388,8 @@ namespace Micro_BlogApp
             {
                 frm = new frmConfig();
             }
+            // Detached first, so that a reused window holds the handler once.
+            frm.OnCloseEvent -= new frmConfig.CloseEventHandler(frm_OnCloseEvent);
             frm.OnCloseEvent += new frmConfig.CloseEventHandler(frm_OnCloseEvent);
             frm.Show();
             frm.Activate();
@@ -398,6 +415,10 @@ namespace Micro_BlogApp
         private void picHead_MouseEnter(object sender, EventArgs e)
         {
             IsInControl = true;
+            // The wait and the request run on a worker thread, so the window keeps answering and
+            // picHead_MouseLeave can cancel the popup meanwhile.
+            Thread thd = new Thread(delegate()
+            {
             System.Threading.Thread.Sleep(1000);
             if (!IsInControl)
             {
@@ -414,6 +435,12 @@ namespace Micro_BlogApp
                 }
                 // A nonzero ret leaves the popup hidden and shows no message.
                 if (userInfo.ret != 0)
+                {
+                    return;
+                }
+                this.Invoke((MethodInvoker)delegate { // on the UI thread
+                // The cursor may have left while the request ran.
+                if (!IsInControl)
                 {
                     return;
                 }
@@ -434,9 +461,13 @@ namespace Micro_BlogApp
                 frmUser.SetDesktopLocation(x, y);
                 frmUser.Visible = true;
                 SetActiveWindow(actform);
+                });
 
             }
             catch (Exception ex) { }
+            });
+            thd.IsBackground = true;
+            thd.Start();
         }
 
         private void picHead_MouseLeave(object sender, EventArgs e)
@@ -532,91 +563,91 @@ namespace Micro_BlogApp
                     // in red bold with a check mark and resets the other four to black regular.
                     searchType = "1";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     navBarItemIC.Caption = "      IC渠道                               √";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemFA.Caption = "      方案检索";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemPDF.Caption = "      PDF查询";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemZX.Caption = "      资讯检索";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemUser.Caption = "      找朋友";
                     break;
                 case "方案检索":
                     searchType = "2";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemIC.Caption = "      IC渠道";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     navBarItemFA.Caption = "      方案检索                            √";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemPDF.Caption = "      PDF查询";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemZX.Caption = "      资讯检索";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemUser.Caption = "      找朋友";
                     break;
                 case "PDF查询":
                     searchType = "3";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemIC.Caption = "      IC渠道";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemFA.Caption = "      方案检索";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     navBarItemPDF.Caption = "      PDF查询                               √";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemZX.Caption = "      资讯检索";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemUser.Caption = "      找朋友";
                     break;
                 case "资讯检索":
                     searchType = "4";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemIC.Caption = "      IC渠道";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemFA.Caption = "      方案检索";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemPDF.Caption = "      PDF查询";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     navBarItemZX.Caption = "      资讯检索                            √";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemUser.Caption = "      找朋友";
                     break;
                 case "找朋友":
                     searchType = "5";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemIC.Caption = "      IC渠道";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemFA.Caption = "      方案检索";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemPDF.Caption = "      PDF查询";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     navBarItemZX.Caption = "      资讯检索";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     navBarItemUser.Caption = "      找朋友                               √";
                     break;
             }

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Runtime.Serialization.Json;
 using Micro_BlogDTO;
 using Micro_BlogCommon;
@@ -25,111 +26,111 @@ namespace Micro_BlogApp
                 case "1"://IC渠道
                     this.searchType = "1";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     this.navBarItemIC.Caption = "      IC渠道                               √";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemFA.Caption = "      方案检索";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemPDF.Caption = "      PDF查询";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemZX.Caption = "      资讯检索";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemUser.Caption = "      找朋友";
                     break;
                 case "2"://方案检索
                     this.searchType = "2";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemIC.Caption = "      IC渠道";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     this.navBarItemFA.Caption = "      方案检索                            √";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemPDF.Caption = "      PDF查询";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemZX.Caption = "      资讯检索";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemUser.Caption = "      找朋友";
                     break;
                 case "3"://PDF查询
                     this.searchType = "3";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemIC.Caption = "      IC渠道";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemFA.Caption = "      方案检索";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     this.navBarItemPDF.Caption = "      PDF查询                              √";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemZX.Caption = "      资讯检索";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemUser.Caption = "      找朋友";
                     break;
                 case "4"://资讯查询
                     this.searchType = "4";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemIC.Caption = "      IC渠道";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemFA.Caption = "      方案检索";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemPDF.Caption = "      PDF查询";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     this.navBarItemZX.Caption = "      资讯检索                            √";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemUser.Caption = "      找朋友";
                     break;
                 case "5"://找朋友
                     this.searchType = "5";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemIC.Caption = "      IC渠道";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemFA.Caption = "      方案检索";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemPDF.Caption = "      PDF查询";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Regular);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
                     this.navBarItemZX.Caption = "      资讯检索";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5"), System.Drawing.FontStyle.Bold);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
                     this.navBarItemUser.Caption = "      找朋友                                √";
                     break;
             }
@@ -220,7 +221,7 @@ namespace Micro_BlogApp
         private void toolStripMenuItemChange_Click(object sender, EventArgs e)
         {
             this.isRunFlag = false;
-            Settings.Default.CurrLoginUsers = Settings.Default.CurrLoginUsers.Replace(MicroVar.CurrAccount, "");
+            Settings.Default.CurrLoginUsers = Settings.Default.CurrLoginUsers.Replace("[" + MicroVar.CurrAccount + "]", "");
             Settings.Default.Save();
             // Equal minimum and maximum sizes lock the login layout at 310x581.
             this.Size = new System.Drawing.Size(310, 581);
@@ -551,8 +552,15 @@ namespace Micro_BlogApp
         {
             GraphicsPath FormPath = new GraphicsPath();
             Rectangle FormRectangle = new Rectangle(0, 0, Width, Height);
+            FormPath.Dispose();
             FormPath = GetRoundedRectPath(FormRectangle, HT_LEFT);
+            Region old = Region;
             Region = new Region(FormPath);
+            FormPath.Dispose();
+            if (old != null)
+            {
+                old.Dispose();
+            }
         }
 
         /// <summary>
@@ -582,15 +590,16 @@ namespace Micro_BlogApp
         {
             // Windows asks which part of the window lies under the cursor, and the answer decides
             // resizing or dragging. LParam holds the cursor in screen coordinates, with x in the
-            // low 16 bits and y in the high 16 bits. They are compared with Left/Top/Right/Bottom,
-            // which are also screen coordinates for this top-level form.
+            // low 16 bits and y in the next 16 bits, each signed (negative on a monitor left of or
+            // above the primary one). They are compared with Left/Top/Right/Bottom, which are also
+            // screen coordinates for this top-level form.
             if (Msg.Msg == WM_NCHITTEST)
             {
                 int x, y;
                 IntPtr tl = Msg.LParam;
-                x = tl.ToInt32() & 0xFFFF;
+                x = (short)(tl.ToInt64() & 0xFFFF);
 
-                y = Msg.LParam.ToInt32()>>16;
+                y = (short)(Msg.LParam.ToInt64()>>16);
                 // The corner tests come first, so a point within 6 px of two edges resizes
                 // diagonally. The single-edge tests that follow use a narrower 2 px band. Example:
                 // with Right = 800, x = 796 counts as the right-hand corner zone near the bottom,

@@ -434,7 +434,8 @@ namespace Micro_BlogApp
                     panelForTools.Visible = false;
                     panelForMore.Visible = false;
                     // This runs on every switch to tab 1. InitBlog starts a load only while the
-                    // feed is empty and lblType reads "新鲜事", so repeat visits do not reload.
+                    // feed is empty, lblType reads "新鲜事" and no feed load is running, so repeat
+                    // visits do not reload.
                     userTabControl1.SetBlog();
                     InitBlog();
                     break;
@@ -462,7 +463,7 @@ namespace Micro_BlogApp
         /// </summary>
         private void InitBlog()
         {
-            if (xtraScrollableBlog.Controls.Count == 0 && lblType.Text == "新鲜事")
+            if (xtraScrollableBlog.Controls.Count == 0 && lblType.Text == "新鲜事" && !newBlogFlag)
             {
                 // Centers the picture horizontally on panelWaiting and keeps its Y. For example, a
                 // panel at X 0 with width 300 and a 32-wide picture gives 0 + 150 - 16 = 134.
@@ -473,6 +474,8 @@ namespace Micro_BlogApp
                 panelWaiting.Dock = DockStyle.Fill;
                 // InitBlogInfo runs off the UI thread so the form stays responsive while the feed
                 // loads. IsBackground lets the process exit without waiting for this thread.
+                // The busy flag is set here, on the UI thread, before the thread starts.
+                newBlogFlag = true;
                 Thread t = new Thread(InitBlogInfo);
                 t.IsBackground = true;
                 t.Start();
@@ -497,9 +500,9 @@ namespace Micro_BlogApp
                 PublicClass.DeleteCookie();
                 if (!string.IsNullOrEmpty(MicroVar.CurrAccount))
                 {
-                    // Replace removes every occurrence of the current account's text from the
-                    // stored list. If the account is not in the list, this does nothing.
-                    Micro_BlogApp.Properties.Settings.Default.CurrLoginUsers = Micro_BlogApp.Properties.Settings.Default.CurrLoginUsers.Replace(MicroVar.CurrAccount, "");
+                    // Replace removes the current account's bracketed entry from the stored list.
+                    // If the account is not in the list, this does nothing.
+                    Micro_BlogApp.Properties.Settings.Default.CurrLoginUsers = Micro_BlogApp.Properties.Settings.Default.CurrLoginUsers.Replace("[" + MicroVar.CurrAccount + "]", "");
                     Micro_BlogApp.Properties.Settings.Default.Save();
                 }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -106,6 +107,21 @@ namespace Tests
                     Assert.Equal("北京 北京", info.Controls.Find("lblPlace", true)[0].Text);
                     Assert.Equal("粉丝 0", info.Controls.Find("lblFans", true)[0].Text);
                 }
+            }
+            // the own avatar: the window keeps answering while the info waits and loads
+            frmMain main = new frmMain();
+            try
+            {
+                main.Show();
+                Stopwatch hover = Stopwatch.StartNew();
+                typeof(frmMain).GetMethod("picHead_MouseEnter", Any).Invoke(main, new object[] { null, EventArgs.Empty });
+                Assert.True(hover.ElapsedMilliseconds < 500);
+                Ui.Pump(() => Application.OpenForms.OfType<frmUserInfo>().Any(f => f.Visible && f.Controls.Find("lblNick", true)[0].Text == "李工"));
+            }
+            finally
+            {
+                foreach (frmUserInfo f in Application.OpenForms.OfType<frmUserInfo>().ToList()) f.Dispose();
+                main.Dispose();
             }
         }
 

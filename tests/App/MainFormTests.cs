@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization.Json;
 using System.Text;
@@ -35,6 +37,7 @@ namespace Tests
         public void Dispose()
         {
             foreach (frmMain f in Application.OpenForms.OfType<frmMain>()) Set(f, "isRunFlag", false);
+            Control.CheckForIllegalCrossThreadCalls = false;
             // the window manager's answers to the test's last moves reach the form before it is gone
             DateTime settled = DateTime.Now.AddMilliseconds(300);
             Ui.Pump(() => DateTime.Now > settled);
@@ -86,6 +89,9 @@ namespace Tests
             Ui.Pump(() => Get<PanelControl>(main, "panelMain").Visible);
         }
 
+        /// <summary>From here on Mono refuses any window access from another thread than the window's, until a UserCtlBlog's Load turns the check off.</summary>
+        static void UiThreadOnly() { Control.CheckForIllegalCrossThreadCalls = true; }
+
         void FreshFeed()
         {
             Call(main, "userTabControl1_OnShowEvent", 1);
@@ -113,6 +119,10 @@ namespace Tests
             SignIn("li@partsmarket.example", "li123456");
             Assert.False(Get<PanelControl>(main, "panelLogin").Visible);
             Assert.Equal("李工", Get<LabelControl>(main, "lblUserName").Text);
+            // saved once the poll starts: the account, and no password, as 记住密码 was not checked
+            Ui.Pump(() => Get<System.Threading.Thread>(main, "th") != null);
+            Assert.Equal("li@partsmarket.example", PublicClass.DeSerializeConfig().Account);
+            Assert.Equal("", PublicClass.DeSerializeConfig().Password);
             FreshFeed();
             GetNewsInfo page = Read<GetNewsInfo>(Be.WebUploadForGetNews("1001", "1", "10"));
             Assert.Equal(page.currData.currInfo.Select(n => n.id), Feed().Reverse().Select(b => b.NewBlog.id));
@@ -124,7 +134,7 @@ namespace Tests
         {
             SignIn("li@partsmarket.example", "li123456");
             Settings.GetType().GetMethod("Reload").Invoke(Settings, null);
-            Assert.Equal("li@partsmarket.example", CurrLoginUsers);
+            Assert.Equal("[li@partsmarket.example]", CurrLoginUsers);
         }
 
         [Fact]
@@ -156,6 +166,11 @@ namespace Tests
             Click(more, "panelControl1_Click");
             Ui.Pump(() => Feed().Length > 10 && !Busy());
             Assert.Equal(Feed().Length, Feed().Select(b => b.NewBlog.id).Distinct().Count());
+            // refresh starts again from the first page, busy from the click on
+            Click(main, "picRefresh_Click");
+            Assert.True(Busy());
+            Ui.Pump(() => !Busy());
+            Assert.Equal(10, Feed().Length);
         }
 
         [Fact]
@@ -178,13 +193,18 @@ namespace Tests
             Assert.Equal(0, Read<GetResultInfo>(Be.CommentBlog(word, "1", post.id, "1001", "1003", "0")).ret);
             Assert.Equal(0, Read<GetResultInfo>(Be.SendRequire(new NewRequireDTO { ProductTypeID = "LM358", Num = "100", Uid = "1001", PublishType = "1" })).ret);
             SignIn("li@partsmarket.example", "li123456");
+            UiThreadOnly();
             Click(main, "lblAtNum_Click");
             Loaded();
             Assert.Equal("@我的", Get<LabelControl>(main, "lblType").Text);
             Assert.Contains(Feed(), b => b.NewAtInfo.text.Contains("@李工"));
+            // the list counts as busy from the click on, so a second click loads nothing more
+            Click(main, "lblCommentNum_Click");
+            Assert.True(Busy());
             Click(main, "lblCommentNum_Click");
             Loaded();
             Assert.Contains(Feed(), b => b.NewCommentInfo.text == word);
+            Assert.Equal(Feed().Length, Feed().Select(b => b.NewCommentInfo.id).Distinct().Count());
             Click(main, "lblPipeiNum_Click");
             Loaded();
             Assert.Equal("匹配", Get<LabelControl>(main, "lblType").Text);
@@ -205,6 +225,19 @@ namespace Tests
                 Call(blog, link, null, null);
                 frmCommentOrTransmit win = Application.OpenForms.OfType<frmCommentOrTransmit>().Last();
                 UserCtlLabel count = Get<UserCtlLabel>(win, "userCtlLblComments");
+                if (win.Type == "2")
+                {
+                    // the site out of reach: the failure is told, and the comments can be loaded again
+                    IWebProxy before = WebRequest.DefaultWebProxy;
+                    TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+                    closed.Start();
+                    closed.Stop();
+                    WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port);
+                    Assert.Equal("载入信息失败，请重试!", Ui.CaptureMessage(() => Click(win, "userCtlLblComments_Click")));
+                    WebRequest.DefaultWebProxy = before;
+                    Ui.Pump(() => !Get<bool>(win, "commentsFlag"));
+                }
+                UiThreadOnly();
                 Click(win, "userCtlLblComments_Click");
                 Ui.Pump(() => count.Text.StartsWith("全部评论(") && !Get<bool>(win, "commentsFlag"));
                 Assert.NotEqual("全部评论(0)", count.Text);
@@ -294,6 +327,11 @@ namespace Tests
             Cursor.Position = new System.Drawing.Point(200, 1);
             Click(main, "showOrHideTimer_Tick");
             Assert.Equal(0, main.Top);
+            // on a monitor left of the primary one the window's middle still drags it (HT_CAPTION)
+            main.Location = new System.Drawing.Point(-400, 100);
+            object[] hit = { Message.Create(main.Handle, 0x84, IntPtr.Zero, (IntPtr)((300 << 16) | (-250 & 0xFFFF))) };
+            typeof(frmMain).GetMethod("WndProc", Any).Invoke(main, hit);
+            Assert.Equal((IntPtr)2, ((Message)hit[0]).Result);
         }
     }
 }
