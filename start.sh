@@ -7,7 +7,7 @@ dotnet build MicroBlog.slnx >/dev/null
 . stubs/server/up.sh
 command -v xdg-open >/dev/null || export PATH="$PWD/stubs/browser:$PATH"
 export LD_PRELOAD="$PWD/stubs/native/bin/libshellexec.so"
-cd 001_MicroBlogApp/bin/Debug
+cd Micro_BlogApp/bin/Debug
 # Stands in for Windows naming a process after its .exe: each copy runs under a copy of mono named Micro_BlogApp,
 # so that Process.GetProcessesByName finds every running copy (copied once, not while a copy runs).
 [ -x Micro_BlogApp ] || cp "$(readlink -f "$(command -v mono)")" Micro_BlogApp
