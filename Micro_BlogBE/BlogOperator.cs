@@ -359,7 +359,7 @@ namespace Micro_BlogBE
 		objRequest.CookieContainer=objCookieContainer;
 		HttpWebResponse objResponse=(HttpWebResponse)objRequest.GetResponse();
 		StreamReader objStreamReader=new StreamReader(objResponse.GetResponseStream());
-		string strRetString = objStreamReader.ReadToEnd();
+		objStreamReader.ReadToEnd();
 		objResponse.Close();
 		objStreamReader.Close();
 	     }
@@ -370,9 +370,9 @@ namespace Micro_BlogBE
         /// <param name="uri"></param>
         /// <param name="keys"></param>
         /// <param name="values"></param>
-        /// <param name="strFile"></param>
+        /// <param name="fileFieldName"></param>
         /// <returns></returns>
-        public string SubmitData(string fileName, Uri uri, string[] keys, string[] values, string strFile)
+        public string SubmitData(string fileName, Uri uri, string[] keys, string[] values, string fileFieldName)
         {
             string boundary = "----------" + DateTime.Now.Ticks.ToString("x");
             HttpWebRequest webrequest = (HttpWebRequest)WebRequest.Create(uri);
@@ -396,7 +396,7 @@ namespace Micro_BlogBE
             sb.Append("--");
             sb.Append(boundary);
             sb.Append("\r\n");
-            sb.Append("Content-Disposition: form-data; name=\""+strFile+"\"; filename=\"");
+            sb.Append("Content-Disposition: form-data; name=\""+fileFieldName+"\"; filename=\"");
             sb.Append(Path.GetFileName(fileName));
             sb.Append("\"");
             sb.Append("\r\n");
