@@ -108,7 +108,7 @@ namespace Micro_BlogApp
             try
             {
                 lblName.Text = newBlog.nick+":";
-                picHead.Image = PublicClass.getImageByte(newBlog.uface);//头像
+                picHead.Image = PublicClass.GetImage(newBlog.uface);//头像
                 lblFrom.Text = NewBlog.from;
                 uctlTextBox1.Invoke(new operateCtl(uctlTextBox1.SetText), new object[] { newBlog.text });
                 lblTime.Text = newBlog.publish_date;
@@ -118,7 +118,7 @@ namespace Micro_BlogApp
                 if (newBlog.small_pic.Trim().Length != 0)
                 {
                     //小图
-                    this.pictureBlog.Image = PublicClass.getImageByte(newBlog.small_pic.Trim());
+                    this.pictureBlog.Image = PublicClass.GetImage(newBlog.small_pic.Trim());
                     //大图
                     pictureBlog.Tag = newBlog.big_pic;
                 }
@@ -173,7 +173,7 @@ namespace Micro_BlogApp
                         if (newBlog.forward_content.small_pic.Trim().Length != 0)
                         {
                             //小图
-                            this.picFormer.Image = PublicClass.getImageByte(newBlog.forward_content.small_pic.Trim());
+                            this.picFormer.Image = PublicClass.GetImage(newBlog.forward_content.small_pic.Trim());
                             //大图
                             picFormer.Tag = newBlog.forward_content.big_pic;
                         }
@@ -196,14 +196,14 @@ namespace Micro_BlogApp
         {
             try
             {
-                this.picHead.Image = PublicClass.getImageByte(newAtInfo.uface);//头像
+                this.picHead.Image = PublicClass.GetImage(newAtInfo.uface);//头像
                 this.lblName.Text = newAtInfo.nick;
                 this.uctlTextBox1.Invoke(new operateCtl(uctlTextBox1.SetText), new object[] { newAtInfo.text });
                 lblFrom.Text = newAtInfo.from;
                 if (newAtInfo.small_pic.Trim().Length != 0)
                 {
                     //小图
-                    this.pictureBlog.Image = PublicClass.getImageByte(newAtInfo.small_pic.Trim());
+                    this.pictureBlog.Image = PublicClass.GetImage(newAtInfo.small_pic.Trim());
                     //大图
                     pictureBlog.Tag = newAtInfo.big_pic;
                 }
@@ -228,7 +228,7 @@ namespace Micro_BlogApp
         {
             try
             {
-                picHead.Image = PublicClass.getImageByte(newCommentInfo.uface);//头像
+                picHead.Image = PublicClass.GetImage(newCommentInfo.uface);//头像
                 lblName.Text = newCommentInfo.nick;
                 this.uctlTextBox1.Invoke(new operateCtl(uctlTextBox1.SetText), new object[] { newCommentInfo.text });
                 lblTime.Text = newCommentInfo.publish_date;
@@ -262,7 +262,7 @@ namespace Micro_BlogApp
             {
                 // Match entries always show the signed-in user's avatar and nick from MicroVar,
                 // not data from the MatchInfo.
-                picHead.Image = PublicClass.getImageByte(MicroVar.userFace);//头像
+                picHead.Image = PublicClass.GetImage(MicroVar.userFace);//头像
                 lblName.Text = MicroVar.UserNick;
                 this.uctlTextBox1.Invoke(new operateCtl(uctlTextBox1.SetText), new object[] { newMatchInfo.text });
                 lblTime.Text = newMatchInfo.publish_date;

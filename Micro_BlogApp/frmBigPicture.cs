@@ -17,7 +17,7 @@ namespace Micro_BlogApp
         // The window takes the picture's size, kept inside the screen's working area.
         private void frmBigPicture_Load(object sender, EventArgs e)
         {
-            picBig.Image = PublicClass.getImageByte(PicFile);
+            picBig.Image = PublicClass.GetImage(PicFile);
             if (picBig.Image == null)
             {
                 return;

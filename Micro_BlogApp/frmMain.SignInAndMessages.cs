@@ -526,7 +526,7 @@ namespace Micro_BlogApp
 
                     this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
                     lblUserName.Text = login.currData.nick;
-                    picHead.Image = PublicClass.getImageByte(login.currData.face);
+                    picHead.Image = PublicClass.GetImage(login.currData.face);
 
                     lblV_info.Location = new Point(lblUserName.Location.X, lblV_info.Location.Y);
                     lblV_info.Text = login.currData.v_info;
@@ -537,7 +537,7 @@ namespace Micro_BlogApp
                     else
                     {
                         picVImage.Location = new Point(lblUserName.Location.X + lblUserName.Width + 5, picVImage.Location.Y);
-                        picVImage.Image = PublicClass.getImageByte(login.currData.v_url);
+                        picVImage.Image = PublicClass.GetImage(login.currData.v_url);
                         picVImage.ToolTip = login.currData.v_headname;
 
                     }

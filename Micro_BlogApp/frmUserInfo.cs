@@ -21,7 +21,7 @@ namespace Micro_BlogApp
             set
             {
                 filled = true;
-                picHead.Image = PublicClass.getImageByte(value.face);
+                picHead.Image = PublicClass.GetImage(value.face);
                 lblNick.Text = value.nick;
                 lblPlace.Text = value.province + " " + value.city;
                 lblFollows.Text = "关注 " + value.follows;

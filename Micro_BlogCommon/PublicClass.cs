@@ -12,7 +12,7 @@ namespace Micro_BlogCommon
     public class PublicClass
     {
         [DllImport("wininet.dll", CharSet = CharSet.Auto, SetLastError = true)]
-        private static extern bool InternetSetCookie(string lpszUrlName, string lbszCookieName, string lpszCookieData);
+        private static extern bool InternetSetCookie(string lpszUrlName, string lpszCookieName, string lpszCookieData);
 
         /// <summary>
         /// The saved settings, in the program's config folder.
@@ -25,7 +25,7 @@ namespace Micro_BlogCommon
         /// <summary>
         /// Downloads the picture at url; null when it cannot be fetched or read.
         /// </summary>
-        public static Image getImageByte(string url)
+        public static Image GetImage(string url)
         {
             try
             {

@@ -36,7 +36,7 @@ namespace Micro_BlogCommon
             set
             {
                 this.fan = value;
-                this.picHead.Image = PublicClass.getImageByte(this.fan.face);
+                this.picHead.Image = PublicClass.GetImage(this.fan.face);
                 this.lblName.Text = this.fan.nick;
                 // Province and city are joined by one space, so an empty province leaves a leading
                 // space.
