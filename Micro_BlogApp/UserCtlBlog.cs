@@ -154,7 +154,6 @@ namespace Micro_BlogApp
                     // even when small_pic was loaded above.
                     this.panelPic.Visible = false;                    
                     this.panelFormerComment.Visible = false;
-                    operateCtl op = new operateCtl(uctlTextBox2.SetText);
                     // This text, matched exactly, marks a deleted original. Only the nick and that
                     // text are shown, with no time or picture.
                     if (newBlog.forward_content.text == "此内容已被原作者删除。")

@@ -141,10 +141,9 @@ namespace Micro_BlogApp
         void frmCommentOrTransmit_MouseWheel(object sender, MouseEventArgs e)
         {
             Point target = new Point(e.X, e.Y);
-            Point location = this.Location;
             // The form's position is added so the point can be compared with the screen rectangle
             // below.
-            target.Offset(location.X, this.Location.Y);
+            target.Offset(this.Location.X, this.Location.Y);
 
             if (xtraScrollableControl1.RectangleToScreen(xtraScrollableControl1.DisplayRectangle).Contains(target))
             {
@@ -267,11 +266,11 @@ namespace Micro_BlogApp
             str = blogBE.GetCommentForFresh(strType, strID, currPage.ToString(), "10");
 
 
-            DataContractJsonSerializer row = new DataContractJsonSerializer(typeof(GetCommentInfo));
+            DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(GetCommentInfo));
             GetCommentInfo cmInfo;
             using (MemoryStream mse = new MemoryStream(Encoding.UTF8.GetBytes(str)))
             {
-                cmInfo = (GetCommentInfo)row.ReadObject(mse);
+                cmInfo = (GetCommentInfo)serializer.ReadObject(mse);
             }
 
             this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
@@ -308,10 +307,9 @@ namespace Micro_BlogApp
                         infoUserCtlComment.CurrWidth = xtraScrollableControl1.Width;
                         infoUserCtlComment.NewCommentInfo = cmInfo.currData.currInfo[i];
                         infoUserCtlComment.Dock = DockStyle.Top;
-                        operateCtl ope = new operateCtl(AddNewUserCtl);
                         // Adding to the scrollable control is marshalled to the UI thread that
                         // owns it.
-                        this.Invoke(ope, infoUserCtlComment);
+                        this.Invoke(new operateCtl(AddNewUserCtl), infoUserCtlComment);
                     }
                     // A full page of 10 means more may exist, so a "more" control is added at the
                     // bottom. A short page ends the list.
@@ -320,8 +318,7 @@ namespace Micro_BlogApp
                         UserCtlMore ctlMore = new UserCtlMore();
                         ctlMore.Dock = DockStyle.Top;
                         ctlMore.OnMoreEvent += new UserCtlMore.AddMore(ctlMore_OnMoreEvent);
-                        opeMoreCtl opeMore = new opeMoreCtl(AddUserMoreCtl);
-                        this.Invoke(opeMore, ctlMore);
+                        this.Invoke(new opeMoreCtl(AddUserMoreCtl), ctlMore);
                     }
 
                 }
@@ -406,11 +403,11 @@ namespace Micro_BlogApp
             {
                 // "1" asks the backend to also post the text as a comment, and "0" does not.
                 transmit = blogBE.TransmitBlog(chkIsComment.Checked ? "1" : "0", str, strType, strID, uid, MicroVar.Userid);
-                DataContractJsonSerializer result = new DataContractJsonSerializer(typeof(GetResultInfo));
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(GetResultInfo));
                 GetResultInfo rInfo;
                 using (MemoryStream mse = new MemoryStream(Encoding.UTF8.GetBytes(transmit)))
                 {
-                    rInfo = (GetResultInfo)result.ReadObject(mse);
+                    rInfo = (GetResultInfo)serializer.ReadObject(mse);
                 }
 
                 if (rInfo.ret == 0)
@@ -430,11 +427,11 @@ namespace Micro_BlogApp
             else
             {
                 transmit = blogBE.CommentBlog(str, strType, strID, uid, MicroVar.Userid,chkSecret.Checked?"1":"0");
-                DataContractJsonSerializer result = new DataContractJsonSerializer(typeof(GetResultInfo));
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(GetResultInfo));
                 GetResultInfo rInfo;
                 using (MemoryStream mse = new MemoryStream(Encoding.UTF8.GetBytes(transmit)))
                 {
-                    rInfo = (GetResultInfo)result.ReadObject(mse);
+                    rInfo = (GetResultInfo)serializer.ReadObject(mse);
                 }
 
                 if (rInfo.ret == 0)
