@@ -160,10 +160,10 @@ namespace Micro_BlogApp
                 }
                 // The response text is read as UTF-8 JSON. Malformed input throws and is reported
                 // by the catch below.
-                System.Runtime.Serialization.Json.DataContractJsonSerializer deseralizer = new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(Micro_BlogCommon.DataContractClass.GetNewsInfo));
+                System.Runtime.Serialization.Json.DataContractJsonSerializer deserializer = new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(Micro_BlogCommon.DataContractClass.GetNewsInfo));
                 using (System.IO.MemoryStream jsonReader = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(context)))
                 {
-                    NewsInfo = (Micro_BlogCommon.DataContractClass.GetNewsInfo)deseralizer.ReadObject(jsonReader);
+                    NewsInfo = (Micro_BlogCommon.DataContractClass.GetNewsInfo)deserializer.ReadObject(jsonReader);
                 }
                 // When the load is cancelled, isRunFlag is false. The response has already been
                 // downloaded but is dropped here without touching the list.
@@ -384,17 +384,17 @@ namespace Micro_BlogApp
         private void label1_Click(object sender, EventArgs e)
         {
             // The settings window is reused until it has been disposed, then recreated.
-            if (frm.IsDisposed)
+            if (frmSetting.IsDisposed)
             {
-                frm = new frmConfig();
+                frmSetting = new frmConfig();
             }
             // Detached first, so that a reused window holds the handler once.
-            frm.OnCloseEvent -= new frmConfig.CloseEventHandler(frm_OnCloseEvent);
-            frm.OnCloseEvent += new frmConfig.CloseEventHandler(frm_OnCloseEvent);
-            frm.Show();
-            frm.Activate();
+            frmSetting.OnCloseEvent -= new frmConfig.CloseEventHandler(frmSetting_OnCloseEvent);
+            frmSetting.OnCloseEvent += new frmConfig.CloseEventHandler(frmSetting_OnCloseEvent);
+            frmSetting.Show();
+            frmSetting.Activate();
         }
-        void frm_OnCloseEvent()
+        void frmSetting_OnCloseEvent()
         {
             // The config is read back after the settings window closes. Only IsAllFront "1" keeps
             // the window on top; any other value clears TopMost.
@@ -507,7 +507,7 @@ namespace Micro_BlogApp
             // This snaps the window flush to the edge it is docked on, measured on the primary
             // screen. For example, Right with a screen 1920 wide and a form 300 wide gives X 1620.
             // Top with Bottom, and any other value, leaves the location unchanged.
-            switch (StopAanhor)
+            switch (StopAnchor)
             {
                 case AnchorStyles.Top:
                     this.Location = new Point(this.Location.X, 0);

@@ -209,7 +209,7 @@ namespace Micro_BlogApp
             frmConfig frm = new frmConfig();
             // The close handler is attached before Show so that no close of the settings form is
             // missed.
-            frm.OnCloseEvent += new frmConfig.CloseEventHandler(frm_OnCloseEvent);
+            frm.OnCloseEvent += new frmConfig.CloseEventHandler(frmSetting_OnCloseEvent);
             frm.Show();
         }
 
@@ -360,7 +360,7 @@ namespace Micro_BlogApp
         //窗体位置改变时 改变DeskTop贴靠的方向
         private void frmMain_LocationChanged(object sender, EventArgs e)
         {
-            mStopAnhor();
+            mStopAnchor();
         }
 
         /// <summary>
@@ -368,33 +368,33 @@ namespace Micro_BlogApp
         /// Bounds are used, not WorkingArea. The checks run in order: a window in the top-left
         /// corner gets None, so it is never hidden, and Top wins over Right and Bottom.
         /// </summary>
-        private void mStopAnhor()
+        private void mStopAnchor()
         {
             if (this.Top <= 0 && this.Left <= 0)
             {
-                StopAanhor = AnchorStyles.None;
+                StopAnchor = AnchorStyles.None;
             }
             else if (this.Top <= 0)
             {
-                StopAanhor = AnchorStyles.Top;
+                StopAnchor = AnchorStyles.Top;
             }
             else if (this.Left >= Screen.PrimaryScreen.Bounds.Width - this.Width)
             {
-                StopAanhor = AnchorStyles.Right;
+                StopAnchor = AnchorStyles.Right;
             }
             else if (this.Top >= Screen.PrimaryScreen.Bounds.Height - this.Height)
             {
-                StopAanhor = AnchorStyles.Bottom;
+                StopAnchor = AnchorStyles.Bottom;
             }
             else
             {
-                StopAanhor = AnchorStyles.None;
+                StopAnchor = AnchorStyles.None;
             }
         }
 
         /// <summary>
         /// Docked windows slide away when the cursor leaves and come back when it returns. The
-        /// hidden position must still satisfy the edge test in mStopAnhor, so that the
+        /// hidden position must still satisfy the edge test in mStopAnchor, so that the
         /// LocationChanged it raises keeps the same anchor.
         /// </summary>
         private void showOrHideTimer_Tick(object sender, EventArgs e)
@@ -405,7 +405,7 @@ namespace Micro_BlogApp
             Rectangle rect = this.Bounds;
             if (rect.Contains(Cursor.Position))//判断鼠标是否在窗体的范围内
             {
-                switch (StopAanhor)
+                switch (StopAnchor)
                 {
                     case AnchorStyles.Top://在顶部
                         this.Location = new Point(this.Location.X, 0);                        
@@ -428,7 +428,7 @@ namespace Micro_BlogApp
             }
             else//如果鼠标移到窗体的范围外
             {
-                switch (StopAanhor)
+                switch (StopAnchor)
                 {
                     case AnchorStyles.Top://顶部
                         // A 4 px strip stays on screen so the cursor can still reach it. Example:
@@ -442,7 +442,7 @@ namespace Micro_BlogApp
                         break;
 
                     case AnchorStyles.Right://右
-                        // Left = screen width - 4 still passes the Right test in mStopAnhor,
+                        // Left = screen width - 4 still passes the Right test in mStopAnchor,
                         // because the form is wider than 4 px.
                         this.Location = new Point(Screen.PrimaryScreen.Bounds.Width - 4, this.Location.Y);
                         break;

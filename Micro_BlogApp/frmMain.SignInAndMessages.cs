@@ -50,7 +50,7 @@ namespace Micro_BlogApp
         /// Called on the UI thread through frmMain_MsgEvent. Each pop-up gets the current
         /// remindNum, so open reminders carry distinct indexes.
         /// </summary>
-        private void ShowWindow(string msg, string strType)  //加上接收窗口提醒
+        private void ShowRemind(string msg, string strType)  //加上接收窗口提醒
         {
             frmRemind remindFrm = new frmRemind();
             remindFrm.strInfo = msg;
@@ -384,7 +384,7 @@ namespace Micro_BlogApp
         #region 登录
         private void frmMain_MsgEvent(string msg, string strType)
         {
-            ShowMsg showMsg = new ShowMsg(ShowWindow);
+            ShowMsg showMsg = new ShowMsg(ShowRemind);
             // MsgEvent is raised from the polling thread, so the pop-up is created on the UI
             // thread through Invoke.
             this.Invoke(showMsg, msg, strType);
@@ -421,32 +421,32 @@ namespace Micro_BlogApp
             SetLabelInfo(lblSend);
         }
 
-        private void SetLabelInfo(UserCtlLabel myLabel1)
+        private void SetLabelInfo(UserCtlLabel label)
         {
-            myLabel1.AutoSize = false;
-            myLabel1.ImageAlign = ContentAlignment.MiddleLeft;
-            myLabel1.TextAlign = ContentAlignment.MiddleRight;
+            label.AutoSize = false;
+            label.ImageAlign = ContentAlignment.MiddleLeft;
+            label.TextAlign = ContentAlignment.MiddleRight;
             // Measures the label text so the label is exactly icon plus text wide.
-            Graphics graphics = Graphics.FromHwnd(myLabel1.Handle);
+            Graphics graphics = Graphics.FromHwnd(label.Handle);
 
-            SizeF sizef = graphics.MeasureString(myLabel1.Text, myLabel1.Font);
+            SizeF sizef = graphics.MeasureString(label.Text, label.Font);
             graphics.Dispose();
             Size size = new Size(Convert.ToInt32(sizef.Width), Convert.ToInt32(sizef.Height));
             // Height follows the icon, not the text. For example, a 16x16 icon and text measuring
             // 30.4 wide gives a 46x16 label, since Convert.ToInt32 rounds 30.4 to 30.
-            myLabel1.Size = new Size(myLabel1.Image.Width + size.Width, myLabel1.Image.Height);
+            label.Size = new Size(label.Image.Width + size.Width, label.Image.Height);
         }
 
         private void btnLogin_Click(object sender, EventArgs e)
         {
 
-            string strAccout = txtAccount.Text.Trim();
+            string strAccount = txtAccount.Text.Trim();
             // With auto-login on, the empty-field checks are skipped.
             if (configDto.IsAutoLogin != "1")
             {
                 // The placeholder text counts as empty, because the box shows it when nothing was
                 // typed.
-                if (strAccout.Length == 0 || strAccout == "示例: 888@123.com")
+                if (strAccount.Length == 0 || strAccount == "示例: 888@123.com")
                 {
                     HRMessageBox.Show("登陆账号不能为空!");
                     return;
@@ -461,7 +461,7 @@ namespace Micro_BlogApp
             string strUsers = Settings.Default.CurrLoginUsers;
             // CurrLoginUsers is one string with each account appended in brackets, so this finds
             // the whole account only.
-            if (strUsers.Contains("[" + strAccout + "]"))
+            if (strUsers.Contains("[" + strAccount + "]"))
             {
                 System.Diagnostics.Process[] myprocesses =
                     System.Diagnostics.Process.GetProcessesByName(System.Diagnostics.Process.GetCurrentProcess().ProcessName);
@@ -474,7 +474,7 @@ namespace Micro_BlogApp
                 }
                 else
                 {
-                    HRMessageBox.Show("您已登录" + strAccout + ",不能重复登录!");
+                    HRMessageBox.Show("您已登录" + strAccount + ",不能重复登录!");
                     return;
                 }
             }
@@ -602,11 +602,11 @@ namespace Micro_BlogApp
                     #endregion
 
                     // Only one polling thread is ever started. Later logins reuse it.
-                    if (th == null)
+                    if (processThread == null)
                     {
-                        th = new Thread(process);
-                        th.IsBackground = true;
-                        th.Start();
+                        processThread = new Thread(process);
+                        processThread.IsBackground = true;
+                        processThread.Start();
                     }
                 }
                 else

@@ -40,7 +40,7 @@ namespace Micro_BlogApp
 
         string initType = string.Empty;
 
-        Thread th;
+        Thread processThread;
 
         //是否有新消息
         private bool newBlogFlag;
@@ -51,7 +51,7 @@ namespace Micro_BlogApp
 
         bool IsInControl = false;
 
-        internal AnchorStyles StopAanhor;
+        internal AnchorStyles StopAnchor;
 
         private frmFans frmFans = new frmFans();
         private bool isRunFlag = true;
@@ -59,7 +59,7 @@ namespace Micro_BlogApp
         private frmNewStock frmKC = new frmNewStock();
         private frmNewRequire frmRequire = new frmNewRequire();
         private frmNewBlog frmBlog = new frmNewBlog();
-        private frmConfig frm = new frmConfig();
+        private frmConfig frmSetting = new frmConfig();
         private frmUserInfo frmUser = new frmUserInfo();
         #endregion
 

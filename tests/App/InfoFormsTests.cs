@@ -63,7 +63,7 @@ namespace Tests
             FieldInfo count = typeof(frmMain).GetField("remindNum", Any);
             try
             {
-                typeof(frmMain).GetMethod("ShowWindow", Any).Invoke(main, new object[] { "您有新粉丝", "4" });
+                typeof(frmMain).GetMethod("ShowRemind", Any).Invoke(main, new object[] { "您有新粉丝", "4" });
                 frmRemind remind = Open<frmRemind>();
                 Assert.Equal(1, count.GetValue(main));
                 Click(remind, "lblInfo");

@@ -120,7 +120,7 @@ namespace Tests
             Assert.False(Get<PanelControl>(main, "panelLogin").Visible);
             Assert.Equal("李工", Get<LabelControl>(main, "lblUserName").Text);
             // saved once the poll starts: the account, and no password, as 记住密码 was not checked
-            Ui.Pump(() => Get<System.Threading.Thread>(main, "th") != null);
+            Ui.Pump(() => Get<System.Threading.Thread>(main, "processThread") != null);
             Assert.Equal("li@partsmarket.example", PublicClass.DeSerializeConfig().Account);
             Assert.Equal("", PublicClass.DeSerializeConfig().Password);
             FreshFeed();
