@@ -684,7 +684,7 @@ namespace Micro_BlogApp
             // 
             this.label1.AutoSize = true;
             this.label1.Image = global::Micro_BlogApp.Properties.Resources.系统设置;
-            this.label1.Location = new System.Drawing.Point(32, HT_LEFT);
+            this.label1.Location = new System.Drawing.Point(32, 10);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(23, HT_TOPRIGHT);
             this.label1.TabIndex = 0;

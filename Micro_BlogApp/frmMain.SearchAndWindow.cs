@@ -553,7 +553,7 @@ namespace Micro_BlogApp
             GraphicsPath FormPath = new GraphicsPath();
             Rectangle FormRectangle = new Rectangle(0, 0, Width, Height);
             FormPath.Dispose();
-            FormPath = GetRoundedRectPath(FormRectangle, HT_LEFT);
+            FormPath = GetRoundedRectPath(FormRectangle, 10);
             Region old = Region;
             Region = new Region(FormPath);
             FormPath.Dispose();
@@ -646,10 +646,10 @@ namespace Micro_BlogApp
                 }
                 else
                 {
-                    // Any other point returns 2, which Windows treats as the caption. This lets
+                    // Any other point returns HT_CAPTION, which Windows treats as the caption. This lets
                     // the whole client area drag the window. Every WM_NCHITTEST branch returns
                     // without calling base.WndProc, so the default hit-test never runs.
-                    Msg.Result = new IntPtr(2);
+                    Msg.Result = new IntPtr(HT_CAPTION);
                     return;
                 }
             }

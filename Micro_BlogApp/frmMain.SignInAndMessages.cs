@@ -241,9 +241,9 @@ namespace Micro_BlogApp
                     this.Invoke(new operateCtl(AddNewUserCtl), ctlMsg);
                 }
 
-                // The "more" control is added only when the page holds at least HT_LEFT items. A
+                // The "more" control is added only when the page holds at least 10 items. A
                 // shorter page is taken as the last one.
-                if (rss.currData.currInfo.Count >= HT_LEFT)
+                if (rss.currData.currInfo.Count >= 10)
                 {
                     UserCtlMore ctlMore = new UserCtlMore();
                     ctlMore.Dock = DockStyle.Top;
@@ -292,7 +292,7 @@ namespace Micro_BlogApp
 
                 }
 
-                if (rss.currData.currInfo.Count >= HT_LEFT)
+                if (rss.currData.currInfo.Count >= 10)
                 {
                     UserCtlMore ctlMore = new UserCtlMore();
                     ctlMore.Dock = DockStyle.Top;
@@ -335,7 +335,7 @@ namespace Micro_BlogApp
 
                 }
 
-                if (rss.currData.currInfo.Count >= HT_LEFT)
+                if (rss.currData.currInfo.Count >= 10)
                 {
                     UserCtlMore ctlMore = new UserCtlMore();
                     ctlMore.Dock = DockStyle.Top;
