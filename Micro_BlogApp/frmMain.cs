@@ -224,7 +224,7 @@ namespace Micro_BlogApp
         /// <summary>
         /// 声明ShowWindow API设置窗体的显示状态
         /// </summary>
-        [System.Runtime.InteropServices.DllImport("user32.dll ", EntryPoint = "ShowWindow")]
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "ShowWindow")]
         public static extern bool ShowWindow(IntPtr hWnd, int nCmdShow);
 
         #endregion
