@@ -9,7 +9,6 @@ using DevExpress.XtraNavBar;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Globalization;
 
 namespace Micro_BlogApp
 {
@@ -204,10 +203,9 @@ namespace Micro_BlogApp
                     // from top to bottom.
                     ctlBlog.Dock = DockStyle.Top;
 
-                    operateCtl delegateCtl = new operateCtl(AddNewUserCtl);
                     // Invoke adds the control on the UI thread and waits for it. Entries are
                     // therefore added one at a time, in loop order.
-                    this.Invoke(delegateCtl, ctlBlog);//当前窗体和ctlBlog
+                    this.Invoke(new operateCtl(AddNewUserCtl), ctlBlog);//当前窗体和ctlBlog
 
 
                 }
@@ -219,8 +217,7 @@ namespace Micro_BlogApp
                     ctlMore.Dock = DockStyle.Top;
                     ctlMore.OnMoreEvent += new Micro_BlogCommon.UserCtlMore.AddMore(ctlMore_OnMoreEvent);
 
-                    opeMoreCtl delegateCtl2 = new opeMoreCtl(AddUserMoreCtl);
-                    this.Invoke(delegateCtl2, ctlMore);
+                    this.Invoke(new opeMoreCtl(AddUserMoreCtl), ctlMore);
                 }
                 });
             }
@@ -563,91 +560,91 @@ namespace Micro_BlogApp
                     // in red bold with a check mark and resets the other four to black regular.
                     searchType = "1";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     navBarItemIC.Caption = "      IC渠道                               √";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemFA.Caption = "      方案检索";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemPDF.Caption = "      PDF查询";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemZX.Caption = "      资讯检索";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemUser.Caption = "      找朋友";
                     break;
                 case "方案检索":
                     searchType = "2";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemIC.Caption = "      IC渠道";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     navBarItemFA.Caption = "      方案检索                            √";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemPDF.Caption = "      PDF查询";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemZX.Caption = "      资讯检索";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemUser.Caption = "      找朋友";
                     break;
                 case "PDF查询":
                     searchType = "3";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemIC.Caption = "      IC渠道";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemFA.Caption = "      方案检索";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     navBarItemPDF.Caption = "      PDF查询                               √";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemZX.Caption = "      资讯检索";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemUser.Caption = "      找朋友";
                     break;
                 case "资讯检索":
                     searchType = "4";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemIC.Caption = "      IC渠道";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemFA.Caption = "      方案检索";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemPDF.Caption = "      PDF查询";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     navBarItemZX.Caption = "      资讯检索                            √";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemUser.Caption = "      找朋友";
                     break;
                 case "找朋友":
                     searchType = "5";
                     navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemIC.Caption = "      IC渠道";
                     navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemFA.Caption = "      方案检索";
                     navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemPDF.Caption = "      PDF查询";
                     navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     navBarItemZX.Caption = "      资讯检索";
                     navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Red;
-                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     navBarItemUser.Caption = "      找朋友                               √";
                     break;
             }

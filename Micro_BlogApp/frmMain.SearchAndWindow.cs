@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Globalization;
 using System.Runtime.Serialization.Json;
 using Micro_BlogDTO;
 using Micro_BlogCommon;
@@ -26,111 +25,111 @@ namespace Micro_BlogApp
                 case "1"://IC渠道
                     this.searchType = "1";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     this.navBarItemIC.Caption = "      IC渠道                               √";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemFA.Caption = "      方案检索";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemPDF.Caption = "      PDF查询";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemZX.Caption = "      资讯检索";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemUser.Caption = "      找朋友";
                     break;
                 case "2"://方案检索
                     this.searchType = "2";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemIC.Caption = "      IC渠道";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     this.navBarItemFA.Caption = "      方案检索                            √";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemPDF.Caption = "      PDF查询";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemZX.Caption = "      资讯检索";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemUser.Caption = "      找朋友";
                     break;
                 case "3"://PDF查询
                     this.searchType = "3";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemIC.Caption = "      IC渠道";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemFA.Caption = "      方案检索";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     this.navBarItemPDF.Caption = "      PDF查询                              √";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemZX.Caption = "      资讯检索";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemUser.Caption = "      找朋友";
                     break;
                 case "4"://资讯查询
                     this.searchType = "4";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemIC.Caption = "      IC渠道";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemFA.Caption = "      方案检索";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemPDF.Caption = "      PDF查询";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     this.navBarItemZX.Caption = "      资讯检索                            √";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemUser.Caption = "      找朋友";
                     break;
                 case "5"://找朋友
                     this.searchType = "5";
                     this.navBarItemIC.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemIC.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemIC.Caption = "      IC渠道";
 
                     this.navBarItemFA.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemFA.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemFA.Caption = "      方案检索";
 
                     this.navBarItemPDF.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemPDF.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemPDF.Caption = "      PDF查询";
 
                     this.navBarItemZX.Appearance.ForeColor = System.Drawing.Color.Black;
-                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular);
+                    this.navBarItemZX.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular);
                     this.navBarItemZX.Caption = "      资讯检索";
 
                     this.navBarItemUser.Appearance.ForeColor = System.Drawing.Color.Red;
-                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", float.Parse("10.5", CultureInfo.InvariantCulture), System.Drawing.FontStyle.Bold);
+                    this.navBarItemUser.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold);
                     this.navBarItemUser.Caption = "      找朋友                                √";
                     break;
             }
@@ -550,10 +549,8 @@ namespace Micro_BlogApp
 
         public void SetWindowRegion()
         {
-            GraphicsPath FormPath = new GraphicsPath();
             Rectangle FormRectangle = new Rectangle(0, 0, Width, Height);
-            FormPath.Dispose();
-            FormPath = GetRoundedRectPath(FormRectangle, 10);
+            GraphicsPath FormPath = GetRoundedRectPath(FormRectangle, 10);
             Region old = Region;
             Region = new Region(FormPath);
             FormPath.Dispose();
@@ -564,14 +561,12 @@ namespace Micro_BlogApp
         }
 
         /// <summary>
-        /// The radius argument is used as the arc diameter. Corner arcs are added clockwise from
-        /// the top-left, each 90 degrees, and the figure is closed with straight edges. Example: a
-        /// 310x581 rect with diameter 10 puts the arc boxes at (0,0), (300,0), (300,571) and
-        /// (0,571).
+        /// Corner arcs are added clockwise from the top-left, each 90 degrees, and the figure is
+        /// closed with straight edges. Example: a 310x581 rect with diameter 10 puts the arc boxes
+        /// at (0,0), (300,0), (300,571) and (0,571).
         /// </summary>
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
             path.AddArc(arcRect, 180, 90);
@@ -596,8 +591,7 @@ namespace Micro_BlogApp
             if (Msg.Msg == WM_NCHITTEST)
             {
                 int x, y;
-                IntPtr tl = Msg.LParam;
-                x = (short)(tl.ToInt64() & 0xFFFF);
+                x = (short)(Msg.LParam.ToInt64() & 0xFFFF);
 
                 y = (short)(Msg.LParam.ToInt64()>>16);
                 // The corner tests come first, so a point within 6 px of two edges resizes

@@ -25,11 +25,10 @@ namespace Micro_BlogApp
         private void frmMain_MouseWheel(object sender, MouseEventArgs e)
         {
             Point currPoint = new Point(e.X, e.Y);
-            Point Poffset = this.Location; 
             // Adds the form's location to the event point so it can be compared with the screen
             // rectangles below. For example, form at (100,200) and mouse at (30,40) gives
             // (130,240).
-            currPoint.Offset(Poffset.X, this.Location.Y);
+            currPoint.Offset(this.Location.X, this.Location.Y);
             Rectangle rect = xtraScrollableBlog.RectangleToScreen(xtraScrollableBlog.DisplayRectangle);
             if (rect.Contains(currPoint))
             {
@@ -207,14 +206,13 @@ namespace Micro_BlogApp
 
         private void InitAtInfo()
         {
-            string strtest = string.Empty;
             // Requests page Currpage with 10 items per page.
-            strtest = blogBE.GetAllAtInfo(MicroVar.Userid, Currpage.ToString(), "10");
+            string strRet = blogBE.GetAllAtInfo(MicroVar.Userid, Currpage.ToString(), "10");
 
             //配置json
             DataContractJsonSerializer ojs = new DataContractJsonSerializer(typeof(GetAtInfo));
-            GetAtInfo rss = new GetAtInfo();
-            using (MemoryStream mStream = new MemoryStream(Encoding.UTF8.GetBytes(strtest)))
+            GetAtInfo rss;
+            using (MemoryStream mStream = new MemoryStream(Encoding.UTF8.GetBytes(strRet)))
             {
                 rss = (GetAtInfo)ojs.ReadObject(mStream);
             }
@@ -261,14 +259,12 @@ namespace Micro_BlogApp
         private void InitCommentInfo()
         {
             // Same request shape as InitAtInfo: page Currpage, 10 per page.
-            string strtest = blogBE.GetAllComment(MicroVar.Userid, Currpage.ToString(), "10");
+            string strRet = blogBE.GetAllComment(MicroVar.Userid, Currpage.ToString(), "10");
 
             //配置json
             DataContractJsonSerializer ojs = new DataContractJsonSerializer(typeof(GetCommentInfo));
-            MemoryStream mStream = new MemoryStream(Encoding.UTF8.GetBytes(strtest));
-            GetCommentInfo rss = new GetCommentInfo();
-            GetCommentInfo ret = (GetCommentInfo)ojs.ReadObject(mStream);
-            rss = ret;
+            MemoryStream mStream = new MemoryStream(Encoding.UTF8.GetBytes(strRet));
+            GetCommentInfo rss = (GetCommentInfo)ojs.ReadObject(mStream);
 
             this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
             if (rss.ret == 0)
@@ -309,15 +305,12 @@ namespace Micro_BlogApp
 
         private void InitMatchInfo()
         {
-            string strtest = string.Empty;
-            strtest = blogBE.GetAllMatchInfo(MicroVar.Userid, Currpage.ToString(), "10");
+            string strRet = blogBE.GetAllMatchInfo(MicroVar.Userid, Currpage.ToString(), "10");
 
             //配置json
             DataContractJsonSerializer ojs = new DataContractJsonSerializer(typeof(GetMatchInfo));
-            MemoryStream mStream = new MemoryStream(Encoding.UTF8.GetBytes(strtest));
-            GetMatchInfo rss = new GetMatchInfo();
-            GetMatchInfo ret = (GetMatchInfo)ojs.ReadObject(mStream);
-            rss = ret;
+            MemoryStream mStream = new MemoryStream(Encoding.UTF8.GetBytes(strRet));
+            GetMatchInfo rss = (GetMatchInfo)ojs.ReadObject(mStream);
             // Unlike the @ and comment lists, there is no count check here. An empty page just
             // adds nothing.
             this.Invoke((MethodInvoker)delegate { // on the UI thread: Mono's libgdiplus text is not thread-safe
@@ -693,8 +686,7 @@ namespace Micro_BlogApp
                         {
                             if (login.currData.new_atcount > 0)
                             {
-                                int tmpAtCount = login.currData.new_atcount;
-                                string strAtCount = tmpAtCount.ToString() + "条新@信息，点击查看";
+                                string strAtCount = login.currData.new_atcount.ToString() + "条新@信息，点击查看";
                                 // Re-checked before each pop-up so none appears after a stop
                                 // request.
                                 if (!isRunFlag)
@@ -709,8 +701,7 @@ namespace Micro_BlogApp
                         {
                             if (login.currData.new_commentcount > 0)
                             {
-                                int tmpCommentCount = login.currData.new_commentcount;
-                                string strCommentCount = tmpCommentCount.ToString() + "条新评论信息，点击查看";
+                                string strCommentCount = login.currData.new_commentcount.ToString() + "条新评论信息，点击查看";
                                 if (!isRunFlag)
                                 {
                                     break;
@@ -722,8 +713,7 @@ namespace Micro_BlogApp
                         {
                             if (login.currData.new_stockcount > 0)
                             {
-                                int tmpPipeiCount = login.currData.new_stockcount;
-                                string strPipeiCount = tmpPipeiCount.ToString() + "条新匹配信息，点击查看";
+                                string strPipeiCount = login.currData.new_stockcount.ToString() + "条新匹配信息，点击查看";
                                 if (!isRunFlag)
                                 {
                                     break;

@@ -36,7 +36,6 @@ namespace Micro_BlogApp
         int MousX, MousY;
         int CurrX, CurrY;
         bool initFlag = false;
-        MsgEventHandler c;
 
         string initType = string.Empty;
 
@@ -302,14 +301,6 @@ namespace Micro_BlogApp
 
             #region 去掉线程跨线程控制
             CheckForIllegalCrossThreadCalls = false;
-            CheckForIllegalCrossThreadCalls = false;
-            CheckForIllegalCrossThreadCalls = false;
-            CheckForIllegalCrossThreadCalls = false;
-            CheckForIllegalCrossThreadCalls = false;
-            CheckForIllegalCrossThreadCalls = false;
-            CheckForIllegalCrossThreadCalls = false;
-            CheckForIllegalCrossThreadCalls = false;
-            CheckForIllegalCrossThreadCalls = false;
             #endregion
 
             #region 窗体属性
@@ -331,11 +322,11 @@ namespace Micro_BlogApp
             // that, so the form load fails.
             xml.Load(Application.StartupPath + "\\config\\config.xml");
             //获取首页URL
-            MicroVar.HomePage = xml.ChildNodes[1].ChildNodes[0].InnerText.ToString();
+            MicroVar.HomePage = xml.ChildNodes[1].ChildNodes[0].InnerText;
 
             // Only the exact string "1" turns auto-login on; any other value, including null,
             // leaves it off.
-            chkAutoLogin.Checked = configDto.IsAutoLogin == "1" ? true : false;
+            chkAutoLogin.Checked = configDto.IsAutoLogin == "1";
 
             // Show creates frmUser's window handle. ShowWindow with nCmdShow 0 (SW_HIDE) hides it
             // again at once, so frmUser has a live handle without being visible before SetSize
@@ -486,7 +477,6 @@ namespace Micro_BlogApp
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            string currUser = MicroVar.CurrAccount;
             // CloseType "1" cancels the close: the form is minimized and removed from the taskbar
             // but stays alive. Any other value lets the close proceed.
             if (configDto.CloseType == "1")
