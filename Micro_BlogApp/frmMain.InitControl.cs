@@ -70,9 +70,9 @@ namespace Micro_BlogApp
             // labelControl1
             // 
             this.labelControl1.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl1.Location = new System.Drawing.Point(HT_TOPRIGHT, HT_TOP);
+            this.labelControl1.Location = new System.Drawing.Point(14, 12);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(30, HT_BOTTOMRIGHT);
+            this.labelControl1.Size = new System.Drawing.Size(30, 17);
             this.labelControl1.TabIndex = 5;
             this.labelControl1.Text = "     ";
             // 
@@ -95,9 +95,9 @@ namespace Micro_BlogApp
             // labelControl11
             // 
             this.labelControl11.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl11.Location = new System.Drawing.Point(HT_TOPRIGHT, 208);
+            this.labelControl11.Location = new System.Drawing.Point(14, 208);
             this.labelControl11.Name = "labelControl11";
-            this.labelControl11.Size = new System.Drawing.Size(60, HT_BOTTOMRIGHT);
+            this.labelControl11.Size = new System.Drawing.Size(60, 17);
             this.labelControl11.TabIndex = 5;
             this.labelControl11.Text = "     ";
             // 
@@ -120,9 +120,9 @@ namespace Micro_BlogApp
             // labelControl6
             // 
             this.labelControl6.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl6.Location = new System.Drawing.Point(HT_TOPRIGHT, 109);
+            this.labelControl6.Location = new System.Drawing.Point(14, 109);
             this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Size = new System.Drawing.Size(60, HT_BOTTOMRIGHT);
+            this.labelControl6.Size = new System.Drawing.Size(60, 17);
             this.labelControl6.TabIndex = 5;
             this.labelControl6.Text = "     ";
             // 
@@ -146,7 +146,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl2.Location = new System.Drawing.Point(30, 84);
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(36, HT_TOPRIGHT);
+            this.labelControl2.Size = new System.Drawing.Size(36, 14);
             this.labelControl2.TabIndex = 6;
             this.labelControl2.Text = "时光机";
             // 
@@ -170,7 +170,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl3.Location = new System.Drawing.Point(85, 84);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(60, HT_TOPRIGHT);
+            this.labelControl3.Size = new System.Drawing.Size(60, 14);
             this.labelControl3.TabIndex = 6;
             this.labelControl3.Text = "在线小工具";
             // 
@@ -193,9 +193,9 @@ namespace Micro_BlogApp
             // labelControl21
             // 
             this.labelControl21.Appearance.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl21.Location = new System.Drawing.Point(HT_RIGHT, 380);
+            this.labelControl21.Location = new System.Drawing.Point(11, 380);
             this.labelControl21.Name = "labelControl21";
-            this.labelControl21.Size = new System.Drawing.Size(60, HT_BOTTOMRIGHT);
+            this.labelControl21.Size = new System.Drawing.Size(60, 17);
             this.labelControl21.TabIndex = 5;
             this.labelControl21.Text = "     ";
             // 
@@ -219,7 +219,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl13.Location = new System.Drawing.Point(37, 282);
             this.labelControl13.Name = "labelControl13";
-            this.labelControl13.Size = new System.Drawing.Size(24, HT_TOPRIGHT);
+            this.labelControl13.Size = new System.Drawing.Size(24, 14);
             this.labelControl13.TabIndex = 6;
             this.labelControl13.Text = "银行";
             // 
@@ -243,7 +243,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl7.Location = new System.Drawing.Point(19, 179);
             this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Size = new System.Drawing.Size(60, HT_TOPRIGHT);
+            this.labelControl7.Size = new System.Drawing.Size(60, 14);
             this.labelControl7.TabIndex = 6;
             this.labelControl7.Text = "身份证查询";
             // 
@@ -267,7 +267,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl14.Location = new System.Drawing.Point(87, 282);
             this.labelControl14.Name = "labelControl14";
-            this.labelControl14.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl14.Size = new System.Drawing.Size(48, 14);
             this.labelControl14.TabIndex = 6;
             this.labelControl14.Text = "货币兑换";
             // 
@@ -291,7 +291,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl4.Location = new System.Drawing.Point(157, 84);
             this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl4.Size = new System.Drawing.Size(48, 14);
             this.labelControl4.TabIndex = 6;
             this.labelControl4.Text = "工商查询";
             // 
@@ -315,7 +315,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl15.Location = new System.Drawing.Point(25, 366);
             this.labelControl15.Name = "labelControl15";
-            this.labelControl15.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl15.Size = new System.Drawing.Size(48, 14);
             this.labelControl15.TabIndex = 6;
             this.labelControl15.Text = "股票行情";
             // 
@@ -339,7 +339,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl8.Location = new System.Drawing.Point(90, 179);
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl8.Size = new System.Drawing.Size(48, 14);
             this.labelControl8.TabIndex = 6;
             this.labelControl8.Text = "专利检索";
             // 
@@ -363,7 +363,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl22.Location = new System.Drawing.Point(22, 451);
             this.labelControl22.Name = "labelControl22";
-            this.labelControl22.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl22.Size = new System.Drawing.Size(48, 14);
             this.labelControl22.TabIndex = 6;
             this.labelControl22.Text = "快递查询";
             // 
@@ -387,7 +387,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl16.Location = new System.Drawing.Point(152, 282);
             this.labelControl16.Name = "labelControl16";
-            this.labelControl16.Size = new System.Drawing.Size(60, HT_TOPRIGHT);
+            this.labelControl16.Size = new System.Drawing.Size(60, 14);
             this.labelControl16.TabIndex = 6;
             this.labelControl16.Text = "购车计算器";
             // 
@@ -409,9 +409,9 @@ namespace Micro_BlogApp
             // 
             // labelControl12
             // 
-            this.labelControl12.Location = new System.Drawing.Point(HT_RIGHT, 521);
+            this.labelControl12.Location = new System.Drawing.Point(11, 521);
             this.labelControl12.Name = "labelControl12";
-            this.labelControl12.Size = new System.Drawing.Size(60, HT_TOPRIGHT);
+            this.labelControl12.Size = new System.Drawing.Size(60, 14);
             this.labelControl12.TabIndex = 6;
             this.labelControl12.Text = "手机归属地";
             // 
@@ -435,7 +435,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl5.Location = new System.Drawing.Point(222, 84);
             this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl5.Size = new System.Drawing.Size(48, 14);
             this.labelControl5.TabIndex = 6;
             this.labelControl5.Text = "即时资讯";
             // 
@@ -459,7 +459,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl17.Location = new System.Drawing.Point(90, 366);
             this.labelControl17.Name = "labelControl17";
-            this.labelControl17.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl17.Size = new System.Drawing.Size(48, 14);
             this.labelControl17.TabIndex = 6;
             this.labelControl17.Text = "外汇牌价";
             // 
@@ -467,7 +467,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl25.Location = new System.Drawing.Point(219, 451);
             this.labelControl25.Name = "labelControl25";
-            this.labelControl25.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl25.Size = new System.Drawing.Size(48, 14);
             this.labelControl25.TabIndex = 6;
             this.labelControl25.Text = "天气预报";
             // 
@@ -475,7 +475,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl9.Location = new System.Drawing.Point(157, 179);
             this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl9.Size = new System.Drawing.Size(48, 14);
             this.labelControl9.TabIndex = 6;
             this.labelControl9.Text = "商标查询";
             // 
@@ -499,7 +499,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl23.Location = new System.Drawing.Point(77, 451);
             this.labelControl23.Name = "labelControl23";
-            this.labelControl23.Size = new System.Drawing.Size(72, HT_TOPRIGHT);
+            this.labelControl23.Size = new System.Drawing.Size(72, 14);
             this.labelControl23.TabIndex = 6;
             this.labelControl23.Text = "常用电话查询";
             // 
@@ -507,7 +507,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl18.Location = new System.Drawing.Point(220, 282);
             this.labelControl18.Name = "labelControl18";
-            this.labelControl18.Size = new System.Drawing.Size(60, HT_TOPRIGHT);
+            this.labelControl18.Size = new System.Drawing.Size(60, 14);
             this.labelControl18.TabIndex = 6;
             this.labelControl18.Text = "买房计算器";
             // 
@@ -515,7 +515,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl20.Location = new System.Drawing.Point(223, 366);
             this.labelControl20.Name = "labelControl20";
-            this.labelControl20.Size = new System.Drawing.Size(48, HT_TOPRIGHT);
+            this.labelControl20.Size = new System.Drawing.Size(48, 14);
             this.labelControl20.TabIndex = 6;
             this.labelControl20.Text = "在线翻译";
             // 
@@ -523,7 +523,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl19.Location = new System.Drawing.Point(146, 366);
             this.labelControl19.Name = "labelControl19";
-            this.labelControl19.Size = new System.Drawing.Size(72, HT_TOPRIGHT);
+            this.labelControl19.Size = new System.Drawing.Size(72, 14);
             this.labelControl19.TabIndex = 6;
             this.labelControl19.Text = "办公软件教程";
             // 
@@ -592,7 +592,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl24.Location = new System.Drawing.Point(160, 451);
             this.labelControl24.Name = "labelControl24";
-            this.labelControl24.Size = new System.Drawing.Size(36, HT_TOPRIGHT);
+            this.labelControl24.Size = new System.Drawing.Size(36, 14);
             this.labelControl24.TabIndex = 6;
             this.labelControl24.Text = "万年历";
             // 
@@ -600,7 +600,7 @@ namespace Micro_BlogApp
             // 
             this.labelControl10.Location = new System.Drawing.Point(215, 179);
             this.labelControl10.Name = "labelControl10";
-            this.labelControl10.Size = new System.Drawing.Size(72, HT_TOPRIGHT);
+            this.labelControl10.Size = new System.Drawing.Size(72, 14);
             this.labelControl10.TabIndex = 6;
             this.labelControl10.Text = "商务会展查询";
             // 
@@ -631,9 +631,9 @@ namespace Micro_BlogApp
             // lblType
             // 
             this.lblType.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblType.Location = new System.Drawing.Point(HT_TOPLEFT, HT_TOP);
+            this.lblType.Location = new System.Drawing.Point(13, 12);
             this.lblType.Name = "lblType";
-            this.lblType.Size = new System.Drawing.Size(39, HT_TOPRIGHT);
+            this.lblType.Size = new System.Drawing.Size(39, 14);
             this.lblType.TabIndex = 2;
             this.lblType.Text = "新鲜事";
             // 
@@ -667,7 +667,7 @@ namespace Micro_BlogApp
             // txtSearch
             // 
             this.txtSearch.EditValue = "请输入搜索关键字";
-            this.txtSearch.Location = new System.Drawing.Point(6, HT_BOTTOMRIGHT);
+            this.txtSearch.Location = new System.Drawing.Point(6, 17);
             this.txtSearch.MenuManager = this.barManager1;
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -686,7 +686,7 @@ namespace Micro_BlogApp
             this.label1.Image = global::Micro_BlogApp.Properties.Resources.系统设置;
             this.label1.Location = new System.Drawing.Point(32, 10);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(23, HT_TOPRIGHT);
+            this.label1.Size = new System.Drawing.Size(23, 14);
             this.label1.TabIndex = 0;
             this.label1.Text = "    ";
             this.label1.Click += new System.EventHandler(this.label1_Click);
@@ -697,7 +697,7 @@ namespace Micro_BlogApp
             this.lblV_info.Appearance.ForeColor = System.Drawing.Color.White;
             this.lblV_info.Location = new System.Drawing.Point(9, 18);
             this.lblV_info.Name = "lblV_info";
-            this.lblV_info.Size = new System.Drawing.Size(30, HT_BOTTOMRIGHT);
+            this.lblV_info.Size = new System.Drawing.Size(30, 17);
             this.lblV_info.TabIndex = 0;
             this.lblV_info.Text = "vinfo";
             // 
@@ -707,7 +707,7 @@ namespace Micro_BlogApp
             this.lblUserName.Appearance.ForeColor = System.Drawing.Color.White;
             this.lblUserName.Location = new System.Drawing.Point(9, 0);
             this.lblUserName.Name = "lblUserName";
-            this.lblUserName.Size = new System.Drawing.Size(38, HT_BOTTOMRIGHT);
+            this.lblUserName.Size = new System.Drawing.Size(38, 17);
             this.lblUserName.TabIndex = 0;
             this.lblUserName.Text = "name";
             // 
@@ -721,8 +721,8 @@ namespace Micro_BlogApp
             this.lblSend.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSend.Location = new System.Drawing.Point(272, 0);
             this.lblSend.Name = "lblSend";
-            this.lblSend.Size = new System.Drawing.Size(23, HT_TOPRIGHT);
-            this.lblSend.TabIndex = HT_BOTTOM;
+            this.lblSend.Size = new System.Drawing.Size(23, 14);
+            this.lblSend.TabIndex = 15;
             this.lblSend.Text = "    ";
             this.lblSend.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.toolTip1.SetToolTip(this.lblSend, "发布");
