@@ -415,7 +415,7 @@ namespace Micro_BlogBE
             using (Stream requestStream = webrequest.GetRequestStream())
             {
             requestStream.Write(formBytes, 0, formBytes.Length);
-            byte[] buffer = new Byte[checked((uint)Math.Min(4096, (int)fileStream.Length))];
+            byte[] buffer = new Byte[Math.Min(4096, (int)fileStream.Length)];
             int bytesRead = 0;
             while ((bytesRead = fileStream.Read(buffer, 0, buffer.Length)) != 0)
             {
