@@ -256,6 +256,9 @@ namespace DevExpress.XtraEditors
                     if (results[i] == DialogResult.Cancel || results.Length == 1) form.CancelButton = button;
                 }
                 form.ClientSize = new Size(System.Math.Max(ls.Width, results.Length * 85) + 24, y + 35);
+                // Mono makes the box top-most like its owner before mapping it, and loses that when it rewrites the window's
+                // state; said again once the window manager has the box, so that it shows above a top-most owner.
+                form.Activated += delegate { if (form.TopMost) { form.TopMost = false; form.TopMost = true; } };
                 return form.ShowDialog();
             }
         }
