@@ -14,7 +14,13 @@ namespace Micro_BlogApp
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // disposed when the loop ends, as Windows does: Mono would leave the tray icon to its finalizer
-            using (frmMain main = new frmMain()) Application.Run(main);
+            using (frmMain main = new frmMain())
+            {
+                ApplicationContext context = new ApplicationContext(main);
+                // Mono posts Application.Exit's quit to the innermost loop's form, so one run under a message box ends this loop here, once idle
+                Application.Idle += delegate { if (main.IsDisposed) { context.MainForm = null; context.ExitThread(); } };
+                Application.Run(context);
+            }
         }
     }
 }
